@@ -239,22 +239,22 @@ namespace Zebra.Sdk.Printer.Internal {
 		static IntPtr n_RetrieveObjectsProperties (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Zebra.Sdk.Printer.Internal.FileUtilZpl __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Printer.Internal.FileUtilZpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsProperties ());
+			return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsProperties ());
 		}
 #pragma warning restore 0169
 
 		static IntPtr id_retrieveObjectsProperties;
 		[Register ("retrieveObjectsProperties", "()Ljava/util/List;", "GetRetrieveObjectsPropertiesHandler")]
-		public override unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties> RetrieveObjectsProperties ()
+		public override unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.PrinterObjectProperties> RetrieveObjectsProperties ()
 		{
 			if (id_retrieveObjectsProperties == IntPtr.Zero)
 				id_retrieveObjectsProperties = JNIEnv.GetMethodID (class_ref, "retrieveObjectsProperties", "()Ljava/util/List;");
 			try {
 
 				if (GetType () == ThresholdType)
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_retrieveObjectsProperties), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_retrieveObjectsProperties), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsProperties", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsProperties", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -272,28 +272,28 @@ namespace Zebra.Sdk.Printer.Internal {
 		{
 			global::Zebra.Sdk.Printer.Internal.FileUtilZpl __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Printer.Internal.FileUtilZpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo> p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.Internal.DriveType> p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.Internal.DriveType>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsProperties (p0, p1));
+			global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.DriveType> p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.DriveType>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsProperties (p0, p1));
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		static IntPtr id_retrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_;
 		[Register ("retrieveObjectsProperties", "(Ljava/util/List;Ljava/util/Set;)Ljava/util/List;", "GetRetrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_Handler")]
-		public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties> RetrieveObjectsProperties (global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo> p0, global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.Internal.DriveType> p1)
+		public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.PrinterObjectProperties> RetrieveObjectsProperties (global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo> p0, global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.DriveType> p1)
 		{
 			if (id_retrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_ == IntPtr.Zero)
 				id_retrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "retrieveObjectsProperties", "(Ljava/util/List;Ljava/util/Set;)Ljava/util/List;");
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.ToLocalJniHandle (p0);
-			IntPtr native_p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.Internal.DriveType>.ToLocalJniHandle (p1);
+			IntPtr native_p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.DriveType>.ToLocalJniHandle (p1);
 			try {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
 				if (GetType () == ThresholdType)
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_retrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_retrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsProperties", "(Ljava/util/List;Ljava/util/Set;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsProperties", "(Ljava/util/List;Ljava/util/Set;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -315,30 +315,30 @@ namespace Zebra.Sdk.Printer.Internal {
 		{
 			global::Zebra.Sdk.Printer.Internal.FileUtilZpl __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Printer.Internal.FileUtilZpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo> p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.Internal.DriveType> p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.Internal.DriveType>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.DriveType> p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.DriveType>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Zebra.Sdk.Printer.PrinterLanguage p2 = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Printer.PrinterLanguage> (native_p2, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsPropertiesWithCrc32 (p0, p1, p2));
+			IntPtr __ret = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsPropertiesWithCrc32 (p0, p1, p2));
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		static IntPtr id_retrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_;
 		[Register ("retrieveObjectsPropertiesWithCrc32", "(Ljava/util/List;Ljava/util/Set;Lcom/zebra/sdk/printer/PrinterLanguage;)Ljava/util/List;", "GetRetrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_Handler")]
-		public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties> RetrieveObjectsPropertiesWithCrc32 (global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo> p0, global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.Internal.DriveType> p1, global::Zebra.Sdk.Printer.PrinterLanguage p2)
+		public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.PrinterObjectProperties> RetrieveObjectsPropertiesWithCrc32 (global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo> p0, global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.DriveType> p1, global::Zebra.Sdk.Printer.PrinterLanguage p2)
 		{
 			if (id_retrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_ == IntPtr.Zero)
 				id_retrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_ = JNIEnv.GetMethodID (class_ref, "retrieveObjectsPropertiesWithCrc32", "(Ljava/util/List;Ljava/util/Set;Lcom/zebra/sdk/printer/PrinterLanguage;)Ljava/util/List;");
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.ToLocalJniHandle (p0);
-			IntPtr native_p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.Internal.DriveType>.ToLocalJniHandle (p1);
+			IntPtr native_p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.DriveType>.ToLocalJniHandle (p1);
 			try {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
 				if (GetType () == ThresholdType)
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_retrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_retrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsPropertiesWithCrc32", "(Ljava/util/List;Ljava/util/Set;Lcom/zebra/sdk/printer/PrinterLanguage;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsPropertiesWithCrc32", "(Ljava/util/List;Ljava/util/Set;Lcom/zebra/sdk/printer/PrinterLanguage;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);

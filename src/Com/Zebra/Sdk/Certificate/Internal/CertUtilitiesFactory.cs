@@ -1,25 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
-using Android.Content;
-using Java.Lang.Annotation;
 using Java.IO;
 using Java.Lang;
-using Java.Util.Concurrent.Atomic;
-using Java.Util.Concurrent.Locks;
-using Java.Math;
-using Com.Zebra.Sdk.Comm.Internal;
-using Com.Zebra.Sdk.Certificate.Transport;
-using Com.Zebra.Sdk.Comm;
-using Java.Util;
-using Java.Nio.Channels;
-using Java.Net;
-using Com.Zebra.Sdk.Util.Internal;
-using Android.OS;
-using Com.Zebra.Sdk.Device;
-using Android.Hardware.Usb;
-using Android.Bluetooth;
-using Android.Util;
 
 namespace Com.Zebra.Sdk.Certificate.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zebra.sdk.certificate.internal']/class[@name='CertUtilitiesFactory']"
