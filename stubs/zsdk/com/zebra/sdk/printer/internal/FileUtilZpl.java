@@ -5,6 +5,8 @@
 //   do "file.dir" ""      -> one line per file: "<drive>:<name>.<ext> <size>"
 //   do "file.dir" "crc32" -> the same with a third column, the file's CRC-32 as 8 hex digits
 // Lines are separated by \n. An answer "?" (printer does not know the name) counts as nothing listed.
+// getStorageInfo() asks over SGD. Properties listed without the CRC-32 column have CRC-32 0; with drives
+// (StorageInfo) given, only files on those drives whose type is one of the types given (any when null).
 package com.zebra.sdk.printer.internal;
 
 import com.zebra.sdk.comm.Connection;

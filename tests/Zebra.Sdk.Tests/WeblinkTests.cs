@@ -1,0 +1,40 @@
+using System;
+using Android.Runtime;
+using Xunit;
+using Zebra.Sdk.Weblink;
+
+namespace Zebra.Sdk.Tests;
+
+public unsafe class WeblinkTests
+{
+	class Updater : WeblinkConfigurationStateUpdater
+	{
+		public WeblinkConfigurationState Last;
+		public override void UpdateState (WeblinkConfigurationState p0) => Last = p0;
+	}
+
+	static readonly IntPtr updaterClass = JNIEnv.FindClass ("com/zebra/sdk/weblink/WeblinkConfigurationStateUpdater");
+
+	[Fact]
+	public void JavaCallOfUpdateStateReachesTheCallersOverride ()
+	{
+		var updater = new Updater ();
+		// As the SDK's weblink code would: a Java call on the updater it was handed.
+		JValue* a = stackalloc JValue [1];
+		a [0] = new JValue (WeblinkConfigurationState.VerifyWeblinkConnection);
+		JNIEnv.CallVoidMethod (updater.Handle, JNIEnv.GetMethodID (updaterClass, "updateState", "(Lcom/zebra/sdk/weblink/WeblinkConfigurationState;)V"), a);
+
+		Assert.Same (WeblinkConfigurationState.VerifyWeblinkConnection, updater.Last);
+	}
+
+	[Fact]
+	public void ProgressUpdateNotOverriddenRunsTheJavaMethod ()
+	{
+		var updater = new Updater ();
+		updater.ProgressUpdate ("42%");
+
+		IntPtr field = JNIEnv.GetFieldID (updaterClass, "lastProgressMessage", "Ljava/lang/String;");
+		Assert.Equal ("42%", JNIEnv.GetString (JNIEnv.GetObjectField (updater.Handle, field), JniHandleOwnership.TransferLocalRef));
+		Assert.Null (updater.Last);
+	}
+}
