@@ -1,0 +1,102 @@
+// J15: certificates through the binding, on keys and certificates the test makes with the JVM's java.security.
+using System;
+using System.IO;
+using System.Text;
+using Android.Runtime;
+using Com.Zebra.Sdk.Certificate.Internal;
+using Java.Security;
+using Java.Security.Cert;
+using Xunit;
+using Zebra.Sdk.Util.Internal;
+
+namespace Zebra.Sdk.Tests
+{
+	public class CertificateTests : IDisposable
+	{
+		readonly string dir = Directory.CreateTempSubdirectory ("zsdk-cert").FullName;
+		readonly ICertUtilitiesI utils = CertUtilitiesFactory.CertUtilities!;
+		readonly ICertificateHelperI helper = CertUtilitiesFactory.CertificateHelper!;
+
+		public void Dispose () => Directory.Delete (dir, true);
+
+		// Nothing in the binding loads a key store: load one as a caller's Java code would (KeyStore.getInstance, load).
+		static unsafe KeyStore LoadKeyStore (string path, string password)
+		{
+			IntPtr ksClass = JNIEnv.FindClass ("java/security/KeyStore"), stringClass = JNIEnv.FindClass ("java/lang/String");
+			JValue* a = stackalloc JValue [2];
+			a [0] = new JValue (JNIEnv.NewString ("PKCS12"));
+			IntPtr ks = JNIEnv.CallStaticObjectMethod (ksClass, JNIEnv.GetStaticMethodID (ksClass, "getInstance", "(Ljava/lang/String;)Ljava/security/KeyStore;"), a);
+			using var file = File.OpenRead (path);
+			a [0] = new JValue (InputStreamAdapter.ToLocalJniHandle (file));
+			a [1] = new JValue (JNIEnv.CallObjectMethod (JNIEnv.NewString (password), JNIEnv.GetMethodID (stringClass, "toCharArray", "()[C")));
+			JNIEnv.CallVoidMethod (ks, JNIEnv.GetMethodID (ksClass, "load", "(Ljava/io/InputStream;[C)V"), a);
+			return Java.Lang.Object.GetObject<KeyStore> (ks, JniHandleOwnership.TransferLocalRef);
+		}
+
+		string Pem (Certificate c)
+		{
+			var w = new Java.IO.StringWriter ();
+			helper.PemWriterHelper (c, w);
+			return w.ToString ();
+		}
+
+		static byte[] Der (string pem) => Convert.FromBase64String (string.Concat (pem.Split ('\n') [1..^2]));
+
+		static string Written (Action<Stream> write)
+		{
+			var s = new MemoryStream ();
+			write (s);
+			return Encoding.ASCII.GetString (s.ToArray ());
+		}
+
+		[Fact]
+		public void MakeAChainStoreItAndReadItBack ()
+		{
+			string caFile = Path.Combine (dir, "ca.p12"), leafFile = Path.Combine (dir, "leaf.p12"), copyFile = Path.Combine (dir, "copy.p12");
+			utils.Save (new CertificateInfo ("CN=Test CA,O=Example"), utils.KeyPair, caFile, "capass", "ca", 365, null!, null!, null!);
+			utils.Save (new CertificateInfo ("CN=printer1,O=Example"), utils.KeyPair, leafFile, "pass", "leaf", 30, caFile, "capass", "ca");
+
+			var ks = LoadKeyStore (leafFile, "pass");
+			var chain = utils.GetCertificateChain ("leaf", ks);
+			Assert.Equal (new [] { "printer1", "Test CA" }, Array.ConvertAll (chain, c => helper.GetCommonNameHelper ((X509Certificate) c)));
+			Assert.Equal (Pem (chain [1]), Written (s => utils.GetCaFromPkcs12Keystore ("leaf", s, ks)));
+			Assert.Equal (Pem (chain [0]), Written (s => utils.GetCertificateFromPkcs12Keystore ("leaf", s, ks)));
+
+			var key = utils.GetPrivateKey ("leaf", "pass", ks);
+			var w = new Java.IO.StringWriter ();
+			helper.PemWriterHelper (key, w);
+			Assert.Equal (w.ToString (), utils.ConvertDerKeyToPemKey (Der (w.ToString ())));
+			Assert.Equal (w.ToString (), Written (s => utils.GetPrivateKeyFromPkcs12Keystore ("leaf", "pass", null!, s, ks)));
+			Assert.StartsWith ("-----BEGIN ENCRYPTED PRIVATE KEY-----", Written (s => utils.GetPrivateKeyFromPkcs12Keystore ("leaf", "pass", "pempass", s, ks)));
+
+			// PKCS#12 round trip: the key and chain written by CreateP12File come back under the certificate's common name.
+			utils.CreateP12File (key, chain, copyFile, "copypass");
+			var copy = LoadKeyStore (copyFile, "copypass");
+			Assert.Equal (key, utils.GetPrivateKey ("printer1", "copypass", copy));
+			Assert.Equal (chain, utils.GetCertificateChain ("printer1", copy));
+		}
+
+		[Fact]
+		public void PemRoundTripOfADerCertificate ()
+		{
+			string file = Path.Combine (dir, "self.p12");
+			utils.Save (new CertificateInfo ("CN=self"), utils.KeyPair, file, "pass", "self", 1, null!, null!, null!);
+			var cert = utils.GetCertificateChain ("self", LoadKeyStore (file, "pass")) [0];
+
+			string pem = Pem (cert);
+			Assert.Equal (pem, utils.ConvertDerCertToPemCert (Der (pem)));
+			Assert.Equal (cert, utils.CreateCertChain (pem) [0]);
+			Assert.Equal (cert, utils.GetCertificate (pem));
+		}
+
+		[Fact]
+		public void WrongKeystorePasswordIsRefused ()
+		{
+			string file = Path.Combine (dir, "self.p12");
+			utils.Save (new CertificateInfo ("CN=self"), utils.KeyPair, file, "pass", "self", 1, null!, null!, null!);
+			var ks = LoadKeyStore (file, "pass");
+			Assert.ThrowsAny<Java.Lang.Exception> (() => utils.GetPrivateKey ("self", "wrong", ks));
+			Assert.ThrowsAny<Java.Lang.Exception> (() => LoadKeyStore (file, "wrong"));
+		}
+	}
+}
