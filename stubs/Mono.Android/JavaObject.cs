@@ -29,9 +29,21 @@ namespace Android.Runtime
 			}
 		}
 
-		public static void Add (IJavaObject peer)
+		// The global ref a new peer holds for `value`, registered as that object's peer.
+		public static IntPtr Attach (IJavaObject peer, IntPtr value, JniHandleOwnership transfer)
 		{
-			int id = Identity (peer.Handle);
+			if (value == IntPtr.Zero)
+				return IntPtr.Zero;
+			IntPtr handle = transfer == JniHandleOwnership.TransferGlobalRef ? value : JNIEnv.NewGlobalRef (value);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JNIEnv.DeleteLocalRef (value);
+			Add (peer, handle);
+			return handle;
+		}
+
+		static void Add (IJavaObject peer, IntPtr handle)
+		{
+			int id = Identity (handle);
 			lock (live) {
 				if (!live.TryGetValue (id, out var list))
 					live [id] = list = new List<WeakReference<IJavaObject>> ();
@@ -196,12 +208,7 @@ namespace Java.Lang
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
-			if (value == IntPtr.Zero)
-				return;
-			handle = transfer == JniHandleOwnership.TransferGlobalRef ? value : JNIEnv.NewGlobalRef (value);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				JNIEnv.DeleteLocalRef (value);
-			Peers.Add (this);
+			handle = Peers.Attach (this, value, transfer);
 		}
 
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
@@ -290,12 +297,7 @@ namespace Java.Lang
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
-			if (value == IntPtr.Zero)
-				return;
-			handle = transfer == JniHandleOwnership.TransferGlobalRef ? value : JNIEnv.NewGlobalRef (value);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				JNIEnv.DeleteLocalRef (value);
-			Peers.Add (this);
+			handle = Peers.Attach (this, value, transfer);
 		}
 
 		static IntPtr id_getMessage;
