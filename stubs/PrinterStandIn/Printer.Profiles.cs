@@ -17,7 +17,7 @@ public partial class Printer
 
 	partial void InitProfilesFeature()
 	{
-		DataHandlers.Insert(0, FirmwareData);
+		DataHandlers.Insert(0, FirmwareData);	// first: firmware bytes are never labels or file downloads
 		DoHandlers["device.reset"] = _ => { Restart(RestartQuiet); return null; };
 		DoHandlers["file.delete"] = v => files.TryRemove(FileName(v), out _) ? "" : "?";
 	}

@@ -5,9 +5,10 @@
 // is sent. updateFirmware does nothing when the printer already runs that version (SGD appl.name). Otherwise, all
 // within the timeout (ms; 10 minutes when none is given): the file goes to the printer as it is, in 4 KB writes, each
 // reported to progressUpdate, then firmwareDownloadComplete; the updater waits for the printer's port to stop taking
-// connections (the printer restarts), then asks single printer discovery of the connection's address until the
-// printer on its port answers, reopens the connection and reports printerOnline with the Link-OS printer on it and
-// the firmware version its discovery answer gives. Past the timeout: ConnectionException ("... timed out ...").
+// connections (the printer restarts) and to take them again, asks single printer discovery of the connection's
+// address until the printer on its port answers, reopens the connection and reports printerOnline with the Link-OS
+// printer on it and the firmware version its discovery answer gives. Past the timeout: ConnectionException ("...
+// timed out ...").
 package com.zebra.sdk.printer.internal;
 
 import com.zebra.sdk.comm.Connection;
@@ -111,9 +112,14 @@ public class FirmwareUpdaterLinkOsBase implements FirmwareUpdaterLinkOs {
         }
     }
 
-    // Discovers the printer at the connection's address until it answers on its port, then reopens the connection.
+    // Once the printer's port takes connections again, discovers the printer at the connection's address until it
+    // answers on that port, then reopens the connection.
     private String waitForPrinterToComeOnline() throws ConnectionException {
         while (true) {
+            if (!takesConnections()) {
+                pause(deadline, "come back online");
+                continue;
+            }
             SinglePrinterDiscoveryHandler found = new SinglePrinterDiscoveryHandler();
             NetworkUtil.startSinglePrinterDiscovery(getConnectionAddress(), found);
             while (!found.isFinished && System.currentTimeMillis() < deadline)
