@@ -46,8 +46,6 @@ namespace Android.Runtime
 			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (Type type) => FindClass (GetJniName (type));
-
 		static IntPtr MemberId (int index, IntPtr kls, string name, string signature)
 		{
 			IntPtr n = Marshal.StringToCoTaskMemUTF8 (name), s = Marshal.StringToCoTaskMemUTF8 (signature);
@@ -169,19 +167,14 @@ namespace Android.Runtime
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* p) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, int>) F (81)) (E, jobject, jclass, jmethod, p); Check (); return r; }
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualIntMethod (jobject, jclass, jmethod, null);
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* p) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, long>) F (84)) (E, jobject, jclass, jmethod, p); Check (); return r; }
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualLongMethod (jobject, jclass, jmethod, null);
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* p) { ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, void>) F (93)) (E, jobject, jclass, jmethod, p); Check (); }
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualVoidMethod (jobject, jclass, jmethod, null);
 
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* p) => Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) F (116)) (E, jclass, jmethod, p));
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => CallStaticObjectMethod (jclass, jmethod, null);
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* p) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, byte>) F (119)) (E, jclass, jmethod, p); Check (); return r != 0; }
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => CallStaticBooleanMethod (jclass, jmethod, null);
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* p) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) F (131)) (E, jclass, jmethod, p); Check (); return r; }
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => CallStaticIntMethod (jclass, jmethod, null);
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* p) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, long>) F (134)) (E, jclass, jmethod, p); Check (); return r; }
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* p) { ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) F (143)) (E, jclass, jmethod, p); Check (); }
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => CallStaticVoidMethod (jclass, jmethod, null);
 
 		// Fields
 
