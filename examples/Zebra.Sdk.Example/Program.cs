@@ -12,8 +12,8 @@ string host = args.Length > 0 ? args [0] : "127.0.0.1";
 int port = args.Length > 1 ? int.Parse (args [1]) : 9100;
 
 var connection = new TcpConnection (host, port);
-connection.Open ();
 try {
+	connection.Open ();
 	IZebraPrinter printer = ZebraPrinterFactory.GetInstance (connection);
 	Console.WriteLine ($"Language: {printer.PrinterControlLanguage}");
 	if (printer is IZebraPrinterLinkOs linkOs)
@@ -23,6 +23,10 @@ try {
 
 	byte[] answer = new PrinterCommandImpl ("! U1 getvar \"device.unique_id\"\r\n").SendAndWaitForResponse (connection);
 	Console.WriteLine ($"device.unique_id: {Encoding.UTF8.GetString (answer)}");
+} catch (Java.Lang.Exception e) {
+	Console.Error.WriteLine (e.Message);
+	return 1;
 } finally {
 	connection.Close ();
 }
+return 0;

@@ -241,6 +241,16 @@ namespace Android.Runtime
 			return r;
 		}
 
+		public static IntPtr NewArray (char[] array)
+		{
+			if (array == null)
+				return IntPtr.Zero;
+			IntPtr r = Checked (((delegate* unmanaged<IntPtr, int, IntPtr>) F (177)) (E, array.Length));
+			fixed (char* p = array)
+				((delegate* unmanaged<IntPtr, IntPtr, int, int, char*, void>) F (209)) (E, r, 0, array.Length, p);
+			return r;
+		}
+
 		public static IntPtr NewArray (string[] array)
 		{
 			if (array == null)

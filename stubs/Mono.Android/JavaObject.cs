@@ -209,6 +209,9 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = Peers.Attach (this, value, transfer);
+			// A caller's own subclass stays alive while Java may call it, as its interface proxies do.
+			if (handle != IntPtr.Zero && GetType ().GetCustomAttribute<RegisterAttribute> (false) == null)
+				Callbacks.Keep (this);
 		}
 
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
@@ -298,6 +301,9 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = Peers.Attach (this, value, transfer);
+			// A caller's own subclass stays alive while Java may call it, as its interface proxies do.
+			if (handle != IntPtr.Zero && GetType ().GetCustomAttribute<RegisterAttribute> (false) == null)
+				Callbacks.Keep (this);
 		}
 
 		static IntPtr id_getMessage;

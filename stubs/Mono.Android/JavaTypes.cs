@@ -79,6 +79,34 @@ namespace Java.Security
 	public class KeyStore : Java.Lang.Object
 	{
 		protected KeyStore (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static unsafe KeyStore GetInstance (string type)
+		{
+			IntPtr kls = JNIEnv.FindClass ("java/security/KeyStore"), t = JNIEnv.NewString (type);
+			try {
+				JValue* a = stackalloc JValue [1];
+				a [0] = new JValue (t);
+				return GetObject<KeyStore> (JNIEnv.CallStaticObjectMethod (kls, JNIEnv.GetStaticMethodID (kls, "getInstance", "(Ljava/lang/String;)Ljava/security/KeyStore;"), a), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (t);
+				JNIEnv.DeleteGlobalRef (kls);
+			}
+		}
+
+		public unsafe void Load (System.IO.Stream stream, char[] password)
+		{
+			IntPtr kls = JNIEnv.FindClass ("java/security/KeyStore"), s = InputStreamAdapter.ToLocalJniHandle (stream), p = JNIEnv.NewArray (password);
+			try {
+				JValue* a = stackalloc JValue [2];
+				a [0] = new JValue (s);
+				a [1] = new JValue (p);
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (kls, "load", "(Ljava/io/InputStream;[C)V"), a);
+			} finally {
+				JNIEnv.DeleteLocalRef (s);
+				JNIEnv.DeleteLocalRef (p);
+				JNIEnv.DeleteGlobalRef (kls);
+			}
+		}
 	}
 
 	[Register ("java/security/KeyPair", DoNotGenerateAcw = true)]

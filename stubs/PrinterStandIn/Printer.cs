@@ -2,7 +2,7 @@
 // SGD and JSON on a TCP port of 127.0.0.1, and the print data it was sent, kept in order.
 // Protocol, per connection:
 //   ! U1 getvar "name"\r\n          -> "value"  ("?" when unknown; GetHandlers compute values)
-//   ! U1 setvar "name" "value"\r\n  -> no answer; only names the printer knows (Settings or SetHandlers) change
+//   ! U1 setvar "name" "value"\r\n  -> no answer; SetHandlers act on their names, other names the printer knows (Settings) change
 //   ! U1 do "name" "value"\r\n      -> "answer" from DoHandlers (null: no answer); no handler -> "?"
 //   {}{"a":null,"b":"1"}            -> {"a":"va","b":"1"}  (null gets, a value sets; unknown -> null)
 //   anything else is print data: offered first to DataHandlers (they get the pending bytes), else kept.
@@ -271,10 +271,9 @@ public partial class Printer : IDisposable
 
 	void Set(string name, string value)
 	{
-		bool handled = SetHandlers.TryGetValue(name, out var h);
-		if (!handled && !Settings.ContainsKey(name))
-			return;
-		Settings[name] = value;
-		h?.Invoke(value);
+		if (SetHandlers.TryGetValue(name, out var h))
+			h(value);	// an action: acted on, not kept
+		else if (Settings.ContainsKey(name))
+			Settings[name] = value;
 	}
 }

@@ -8,6 +8,7 @@ using Java.Security;
 using Java.Security.Cert;
 using Xunit;
 using Zebra.Sdk.Util.Internal;
+using Dotnet = System.Security.Cryptography.X509Certificates;
 
 namespace Zebra.Sdk.Tests
 {
@@ -19,18 +20,12 @@ namespace Zebra.Sdk.Tests
 
 		public void Dispose () => Directory.Delete (dir, true);
 
-		// Nothing in the binding loads a key store: load one as a caller's Java code would (KeyStore.getInstance, load).
-		static unsafe KeyStore LoadKeyStore (string path, string password)
+		static KeyStore LoadKeyStore (string path, string password)
 		{
-			IntPtr ksClass = JNIEnv.FindClass ("java/security/KeyStore"), stringClass = JNIEnv.FindClass ("java/lang/String");
-			JValue* a = stackalloc JValue [2];
-			a [0] = new JValue (JNIEnv.NewString ("PKCS12"));
-			IntPtr ks = JNIEnv.CallStaticObjectMethod (ksClass, JNIEnv.GetStaticMethodID (ksClass, "getInstance", "(Ljava/lang/String;)Ljava/security/KeyStore;"), a);
+			var ks = KeyStore.GetInstance ("PKCS12");
 			using var file = File.OpenRead (path);
-			a [0] = new JValue (InputStreamAdapter.ToLocalJniHandle (file));
-			a [1] = new JValue (JNIEnv.CallObjectMethod (JNIEnv.NewString (password), JNIEnv.GetMethodID (stringClass, "toCharArray", "()[C")));
-			JNIEnv.CallVoidMethod (ks, JNIEnv.GetMethodID (ksClass, "load", "(Ljava/io/InputStream;[C)V"), a);
-			return Java.Lang.Object.GetObject<KeyStore> (ks, JniHandleOwnership.TransferLocalRef);
+			ks.Load (file, password.ToCharArray ());
+			return ks;
 		}
 
 		string Pem (Certificate c)
@@ -60,6 +55,12 @@ namespace Zebra.Sdk.Tests
 			var chain = utils.GetCertificateChain ("leaf", ks);
 			Assert.Equal (new [] { "printer1", "Test CA" }, Array.ConvertAll (chain, c => helper.GetCommonNameHelper ((X509Certificate) c)));
 			Assert.Equal (Pem (chain [1]), Written (s => utils.GetCaFromPkcs12Keystore ("leaf", s, ks)));
+			// The CA that Save made is one: .NET's chain check takes the leaf it signed.
+			using var check = new Dotnet.X509Chain ();
+			check.ChainPolicy.TrustMode = Dotnet.X509ChainTrustMode.CustomRootTrust;
+			check.ChainPolicy.RevocationMode = Dotnet.X509RevocationMode.NoCheck;
+			check.ChainPolicy.CustomTrustStore.Add (Dotnet.X509CertificateLoader.LoadCertificate (Der (Pem (chain [1]))));
+			Assert.True (check.Build (Dotnet.X509CertificateLoader.LoadCertificate (Der (Pem (chain [0])))));
 			Assert.Equal (Pem (chain [0]), Written (s => utils.GetCertificateFromPkcs12Keystore ("leaf", s, ks)));
 
 			var key = utils.GetPrivateKey ("leaf", "pass", ks);

@@ -33,13 +33,14 @@ namespace Zebra.Sdk.Tests
 			using var printer = new PrinterStandIn.Printer ();
 			printer.Start ();
 			printer.Settings ["device.languages"] = "line_print";
+			printer.Settings ["appl.link_os_version"] = "7";	// a version without a minor is x.0
 			var c = Open (printer);
 
 			var p = ZebraPrinterFactory.GetInstance (c);
 
 			var linkOs = Assert.IsAssignableFrom<IZebraPrinterLinkOs> (p);
 			Assert.Equal (PrinterLanguage.LinePrint, p.PrinterControlLanguage);
-			Assert.Equal (6, linkOs.LinkOsInformation.Major);
+			Assert.Equal ((7, 0), (linkOs.LinkOsInformation.Major, linkOs.LinkOsInformation.Minor));
 			c.Close ();
 		}
 

@@ -167,6 +167,7 @@ namespace Zebra.Sdk.Tests
 		[Fact]
 		public void ReestablishConnectionFindsThePrinterAgainAfterItRestarts ()
 		{
+			using var first = StartPrinter ();	// answers discovery before `printer`, on the same address
 			using var printer = StartPrinter ();
 			var c = new TcpConnection ("127.0.0.1", printer.Port);
 			c.Open ();

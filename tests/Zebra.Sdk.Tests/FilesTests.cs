@@ -31,9 +31,10 @@ namespace Zebra.Sdk.Tests
 			return c;
 		}
 
-		static void Send (IConnection c, string zpl)
+		static void Send (IConnection c, string zpl) => Send (new PrinterConnectionOutputStream (c), zpl);
+
+		static void Send (Java.IO.OutputStream s, string zpl)
 		{
-			var s = new PrinterConnectionOutputStream (c);
 			foreach (byte b in Encoding.UTF8.GetBytes (zpl))
 				s.Write (b);
 		}
@@ -105,7 +106,7 @@ namespace Zebra.Sdk.Tests
 		{
 			using var printer = new PrinterStandIn.Printer ();
 			var c = Open (printer);
-			Send (c, Format);
+			Send (new MultipartFileSender.PrinterOutputStream (new MultipartFileSender (c, null), c), Format);
 			Until (() => new FileUtilZpl (c).RetrieveFileNames ().Length > 0);
 
 			var listed = new ObjectsListingOperation (c, PrinterLanguage.Zpl, new LinkOsInformation (6, 3)).Execute ();
@@ -150,7 +151,7 @@ namespace Zebra.Sdk.Tests
 		[Fact]
 		public void QuotedCsvFieldKeepsItsCommaAndTheHeaderIsSkipped ()
 		{
-			var csv = new MemoryStream (Encoding.UTF8.GetBytes ("name,city\n\"Smith, Jo\",\"say \"\"hi\"\"\"\n"));
+			var csv = new MemoryStream (Encoding.UTF8.GetBytes ("\nname,city\n\"Smith, Jo\",\"say \"\"hi\"\"\"\n"));
 			var zpl = new MemoryStream ();
 
 			CsvPrinter.Print ("UTF-8", csv, null, "R:F.ZPL", zpl, true);

@@ -11,6 +11,7 @@ using Zebra.Sdk.Comm;
 using Zebra.Sdk.Comm.Internal;
 using Zebra.Sdk.Printer;
 using Zebra.Sdk.Printer.Internal;
+using Zebra.Sdk.Printer.Operations.Internal;
 using Zebra.Sdk.Settings;
 using Zebra.Sdk.Settings.Internal;
 using Zebra.Sdk.Util.FileConversion.Internal;
@@ -43,7 +44,7 @@ namespace Zebra.Sdk.Tests
 					crc = (crc >> 1) ^ (0xEDB88320 & (0 - (crc & 1)));
 			}
 			var header = $"! {wrapping}\r\n{name}\r\n{version}\r\n{content.Length}\r\n{~crc:X8}\r\n";
-			return Encoding.ASCII.GetBytes (header).Concat (content).ToArray ();
+			return Encoding.UTF8.GetBytes (header).Concat (content).ToArray ();
 		}
 
 		static string FirmwareFile (string version)
@@ -75,12 +76,12 @@ namespace Zebra.Sdk.Tests
 			var content = Encoding.ASCII.GetBytes ("^XA^FO10,10^FDHello^FS^XZ");
 			var mpf = Wrap ("MPF", "FIRMWARE.ZPL", "V2.0.0", content);
 
-			var file = new PrinterFileUnwrapperStream (new MemoryStream (Wrap ("CISDF", "E:HELLO.ZPL", "", content)), PrinterWrappingType.Cisdf);
+			var file = new PrinterFileUnwrapperStream (new MemoryStream (Wrap ("CISDF", "E:ÄRGER.ZPL", "", content)), PrinterWrappingType.Cisdf);
 			var firmware = new MPF_UnwrapperStream (new MemoryStream (mpf));
 			var passed = new MetadataExtractorPassthruStream (new MemoryStream (mpf));
 
 			Assert.Equal (content, ReadToEnd (file));
-			Assert.Equal (("E:HELLO.ZPL", null), (file.PrinterFileMetadata.FileName, file.PrinterFileMetadata.FirmwareVersion));
+			Assert.Equal (("E:ÄRGER.ZPL", null), (file.PrinterFileMetadata.FileName, file.PrinterFileMetadata.FirmwareVersion));
 			Assert.Equal (content, ReadToEnd (firmware));
 			Assert.Equal ("V2.0.0", firmware.PrinterFileMetadata.FirmwareVersion);
 			Assert.Equal ("FIRMWARE.ZPL", passed.PrinterFileMetadata.FileName);
@@ -117,12 +118,14 @@ namespace Zebra.Sdk.Tests
 		{
 			using var a = new PrinterStandIn.Printer ();
 			using var b = new PrinterStandIn.Printer ();
-			a.Settings ["print.tone"] = "25.0";
 			b.Settings ["print.tone"] = "10.0";
+			b.Settings ["device.friendly_name"] = "Shelf B";
 			var ca = Open (a);
 			var cb = Open (b);
+			new PrinterDefaulter (ca, PrinterLanguage.Zpl).Execute ();	// acted on by A, not kept in its profile
 			Store (ca, "E:LABEL.ZPL", "^XA^FN1^XZ");
 			Store (ca, "R:TEMP.TXT", "temp");
+			a.Settings ["print.tone"] = "25.0";
 			AlertsUtilLinkOs.SetAlerts (new List<PrinterAlert> { new PrinterAlert (AlertCondition.PaperOut, AlertDestination.Sdk, true, false, "", 0, false) }, ca);
 			string profile = Path.GetTempFileName ();
 
@@ -132,7 +135,7 @@ namespace Zebra.Sdk.Tests
 			Assert.Equal ("25.0", b.Settings ["print.tone"]);
 			Assert.Single (new AlertsUtilLinkOs (cb).Alerts);
 			Assert.Equal (a.Settings ["alerts.configured"], b.Settings ["alerts.configured"]);
-			Assert.NotEqual (a.Settings ["device.friendly_name"], b.Settings ["device.friendly_name"]);
+			Assert.Equal ("Shelf B", b.Settings ["device.friendly_name"]);
 			var saved = new MemoryStream ();
 			Profiles (cb).CreateProfile (saved);
 			using var zip = new ZipArchive (new MemoryStream (saved.ToArray ()));

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Xunit;
 using Zebra.Sdk.Weblink;
@@ -15,16 +16,22 @@ public unsafe class WeblinkTests
 
 	static readonly IntPtr updaterClass = JNIEnv.FindClass ("com/zebra/sdk/weblink/WeblinkConfigurationStateUpdater");
 
+	// A caller that hands its updater to Java and keeps no C# reference to it.
+	[MethodImpl (MethodImplOptions.NoInlining)]
+	static IntPtr HandedToJava () => JNIEnv.NewGlobalRef (new Updater ().Handle);
+
 	[Fact]
 	public void JavaCallOfUpdateStateReachesTheCallersOverride ()
 	{
-		var updater = new Updater ();
+		IntPtr updater = HandedToJava ();
+		GC.Collect ();
+		GC.WaitForPendingFinalizers ();
 		// As the SDK's weblink code would: a Java call on the updater it was handed.
 		JValue* a = stackalloc JValue [1];
 		a [0] = new JValue (WeblinkConfigurationState.VerifyWeblinkConnection);
-		JNIEnv.CallVoidMethod (updater.Handle, JNIEnv.GetMethodID (updaterClass, "updateState", "(Lcom/zebra/sdk/weblink/WeblinkConfigurationState;)V"), a);
+		JNIEnv.CallVoidMethod (updater, JNIEnv.GetMethodID (updaterClass, "updateState", "(Lcom/zebra/sdk/weblink/WeblinkConfigurationState;)V"), a);
 
-		Assert.Same (WeblinkConfigurationState.VerifyWeblinkConnection, updater.Last);
+		Assert.Same (WeblinkConfigurationState.VerifyWeblinkConnection, Java.Lang.Object.GetObject<Updater> (updater, JniHandleOwnership.TransferGlobalRef).Last);
 	}
 
 	[Fact]

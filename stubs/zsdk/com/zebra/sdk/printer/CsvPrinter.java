@@ -1,7 +1,7 @@
 // Stand-in for the Link-OS Java SDK (com.zebra.sdk.printer.CsvPrinter): prints CSV data through a format
 // stored on the printer. Arguments: the CSV (in `encoding`, UTF-8 when none is given), the default quantity
 // (^PQ, left out when null or empty), the stored format's name, the stream the ZPL goes to, and whether the
-// first line is a header (skipped). Each other non-blank line is one record and becomes one label that
+// first non-blank line is a header (skipped). Each other non-blank line is one record and becomes one label that
 // recalls the format: ^XA^XF<format>^FS, then column i as ^FN<i>^FD<value>^FS, ^PQ<quantity>, ^XZ.
 // Fields are split at commas; a field in double quotes may hold commas, and "" in it is one quote.
 package com.zebra.sdk.printer;
@@ -35,7 +35,9 @@ public class CsvPrinter {
 		String line;
 		boolean skip = header;
 		while ((line = reader.readLine()) != null) {
-			if (skip || line.isBlank()) {
+			if (line.isBlank())
+				continue;
+			if (skip) {
 				skip = false;
 				continue;
 			}

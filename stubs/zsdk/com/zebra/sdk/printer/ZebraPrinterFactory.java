@@ -81,6 +81,6 @@ public final class ZebraPrinterFactory {
 
     private static LinkOsInformation linkOsInformation(Connection c) throws ConnectionException {
         String version = Sgd.get("appl.link_os_version", c).trim();
-        return version.matches("\\d+\\.\\d+") ? new LinkOsInformation(version) : null;
+        return version.matches("\\d+(\\.\\d+)?") ? new LinkOsInformation(version) : null;
     }
 }

@@ -37,6 +37,7 @@ import javax.security.auth.x500.X500Principal;
 class CertUtilitiesImpl implements CertUtilitiesI {
     private static final String PBE = "PBEWithSHA1AndDESede";
     private static final byte[] SHA256_WITH_RSA = {0x2A, (byte) 0x86, 0x48, (byte) 0x86, (byte) 0xF7, 0x0D, 1, 1, 11}; // OID 1.2.840.113549.1.1.11
+    private static final byte[] BASIC_CONSTRAINTS = {0x55, 0x1D, 0x13}; // OID 2.5.29.19
 
     private static Certificate[] parse(String pem) throws Exception {
         return CertificateFactory.getInstance("X.509")
@@ -126,7 +127,7 @@ class CertUtilitiesImpl implements CertUtilitiesI {
     /**
      * Makes a certificate for {@code keyPair}'s public key with {@code info}'s subject, valid {@code validDays} days from now,
      * signed (SHA256withRSA) by the key under {@code issuerAlias} in the PKCS#12 file {@code issuerFile}, or by
-     * {@code keyPair} itself (self-signed) when {@code issuerFile} is null or empty; stores it, the issuer's chain and the
+     * {@code keyPair} itself (self-signed, a CA: BasicConstraints cA=TRUE) when {@code issuerFile} is null or empty; stores it, the issuer's chain and the
      * private key under {@code alias} in the PKCS#12 file {@code fileName}, protected by {@code password}.
      */
     public void save(CertificateInfo info, KeyPair keyPair, String fileName, String password, String alias, int validDays,
@@ -143,12 +144,14 @@ class CertUtilitiesImpl implements CertUtilitiesI {
             issuerChain = getCertificateChain(issuerAlias, iks);
             issuer = ((X509Certificate) issuerChain[0]).getSubjectX500Principal();
         }
-        byte[] sigAlg = der(0x30, der(0x06, SHA256_WITH_RSA), new byte[] {5, 0});
+        byte[] sigAlg = der(0x30, der(0x06, SHA256_WITH_RSA), new byte[] {5, 0}), yes = der(0x01, new byte[] {-1});
+        byte[] extensions = issuerChain.length > 0 ? new byte[0]
+                : der(0xA3, der(0x30, der(0x30, der(0x06, BASIC_CONSTRAINTS), yes, der(0x04, der(0x30, yes)))));
         ZonedDateTime now = ZonedDateTime.now(ZoneOffset.UTC).withNano(0);
         byte[] tbs = der(0x30, der(0xA0, der(0x02, new byte[] {2})),
                 der(0x02, new BigInteger(63, new SecureRandom()).add(BigInteger.ONE).toByteArray()), sigAlg,
                 issuer.getEncoded(), der(0x30, time(now), time(now.plusDays(validDays))), subject.getEncoded(),
-                keyPair.getPublic().getEncoded());
+                keyPair.getPublic().getEncoded(), extensions);
         Signature signature = Signature.getInstance("SHA256withRSA");
         signature.initSign(signer);
         signature.update(tbs);

@@ -8,6 +8,7 @@
 // and after the last file --zsdk-boundary--\r\n. Then it asks the printer's JSON channel for its listing,
 // {}{"file.dir":null}, whose answer {"file.dir":"<listing>"} holds FileUtilZpl's listing lines with CRC-32
 // ("<drive>:<name>.<ext> <size> <crc32 hex>"); the stored files' properties are read from that JSON data.
+// PrinterOutputStream writes each byte to its connection as it comes.
 package com.zebra.sdk.util.internal;
 
 import com.zebra.sdk.comm.Connection;
@@ -17,6 +18,8 @@ import com.zebra.sdk.printer.PrinterObjectProperties;
 import com.zebra.sdk.printer.internal.FileUtilA;
 import com.zebra.sdk.printer.internal.FileUtilZpl;
 import java.io.ByteArrayOutputStream;
+import java.io.IOException;
+import java.io.OutputStream;
 import java.nio.charset.StandardCharsets;
 import java.util.ArrayList;
 import java.util.List;
@@ -71,5 +74,22 @@ public class MultipartFileSender {
 		if (stored.size() != names.size())
 			throw new ConnectionException("The printer did not store every file sent: " + names);
 		return stored;
+	}
+
+	public class PrinterOutputStream extends OutputStream {
+		private final Connection printerConnection;
+
+		public PrinterOutputStream(Connection printerConnection) {
+			this.printerConnection = printerConnection;
+		}
+
+		@Override
+		public void write(int b) throws IOException {
+			try {
+				printerConnection.write(new byte[] {(byte) b});
+			} catch (ConnectionException e) {
+				throw new IOException(e.getMessage(), e);
+			}
+		}
 	}
 }

@@ -2,7 +2,8 @@
 // searches. doBroadcast sends a discovery request (the 4 ASCII bytes "ZDRQ") over UDP to port 4201 of each address
 // the search names, decodes each answer (DiscoveredPrinterNetworkFactory; layout in DiscoveryPacketDecoderLegacy)
 // and reports each printer (address and port) once with foundPrinter, then discoveryFinished. It waits for answers
-// for the search's wait time (ms), or, for a search that names its addresses one by one, until each has answered.
+// for the search's wait time (ms), or, for a search that names its addresses one by one, until each has answered
+// and a short while (SETTLE_MS) after, for more printers on an address that answered.
 // A failure (bad subnet, unknown host name, socket error) is reported with discoveryError instead. Runs in the
 // caller's thread.
 package com.zebra.sdk.printer.discovery.internal;
@@ -24,6 +25,7 @@ import java.util.Set;
 public abstract class BroadcastA {
     static final int DISCOVERY_PORT = 4201;
     static final int DEFAULT_WAIT_MS = 2000;
+    static final int SETTLE_MS = 300;
     private static final byte[] REQUEST = "ZDRQ".getBytes(StandardCharsets.US_ASCII);
 
     protected final DiscoveryHandler discoveryHandler;
@@ -53,7 +55,7 @@ public abstract class BroadcastA {
             Set<String> reported = new HashSet<>();
             byte[] buffer = new byte[1500];
             long end = System.currentTimeMillis() + waitForResponsesTimeout;
-            for (long left; (left = end - System.currentTimeMillis()) > 0 && !(untilEachAnswered && waiting.isEmpty()); ) {
+            for (long left; (left = end - System.currentTimeMillis()) > 0; ) {
                 DatagramPacket answer = new DatagramPacket(buffer, buffer.length);
                 socket.setSoTimeout((int) left);
                 try {
@@ -61,7 +63,8 @@ public abstract class BroadcastA {
                 } catch (SocketTimeoutException e) {
                     break;
                 }
-                waiting.remove(answer.getAddress());
+                if (waiting.remove(answer.getAddress()) && untilEachAnswered && waiting.isEmpty())
+                    end = Math.min(end, System.currentTimeMillis() + SETTLE_MS);
                 DiscoveredPrinterNetwork printer = DiscoveredPrinterNetworkFactory.getDiscoveredPrinterNetwork(Arrays.copyOf(buffer, answer.getLength()));
                 if (printer == null)
                     continue;

@@ -2,7 +2,7 @@
 // the streams that read a wrapped printer file from another stream. The wrapping (the stand-in's own layout, the one
 // place it is defined; the printer stand-in reads firmware files the same way):
 //   ! <WRAPPING>\r\n         PrinterWrappingType's name: CISDF (a file for a printer drive) or MPF (a firmware file)
-//   <file name>\r\n          e.g. E:LOGO.PNG
+//   <file name>\r\n          e.g. E:LOGO.PNG, in UTF-8
 //   <firmware version>\r\n   MPF: the firmware version the printer runs once it has loaded the file; CISDF: empty
 //   <content size>\r\n       decimal, in bytes
 //   <CRC-32>\r\n             of the content, 8 hex digits
@@ -14,6 +14,7 @@ import com.zebra.sdk.util.internal.PrinterFileMetadata;
 import java.io.ByteArrayOutputStream;
 import java.io.IOException;
 import java.io.InputStream;
+import java.nio.charset.StandardCharsets;
 
 public abstract class StreamDecoratorBase extends InputStream {
     private static final int MAX_LINE = 256;
@@ -56,15 +57,15 @@ public abstract class StreamDecoratorBase extends InputStream {
         return h;
     }
 
-    // One header line without its line end; null at the end of the stream or past MAX_LINE bytes.
+    // One header line (UTF-8) without its line end; null at the end of the stream or past MAX_LINE bytes.
     private static String line(InputStream in, ByteArrayOutputStream seen) throws IOException {
-        StringBuilder b = new StringBuilder();
-        for (int c; b.length() <= MAX_LINE && (c = in.read()) >= 0; ) {
+        ByteArrayOutputStream b = new ByteArrayOutputStream();
+        for (int c; b.size() <= MAX_LINE && (c = in.read()) >= 0; ) {
             if (seen != null)
                 seen.write(c);
             if (c == '\n')
-                return b.toString().replaceFirst("\r$", "");
-            b.append((char) c);
+                return new String(b.toByteArray(), StandardCharsets.UTF_8).replaceFirst("\r$", "");
+            b.write(c);
         }
         return null;
     }
