@@ -345,7 +345,7 @@ namespace Java.Lang
 	public sealed class Integer : Object
 	{
 		static IntPtr class_ref = JNIEnv.FindClass ("java/lang/Integer");
-		static IntPtr id_valueOf, id_intValue;
+		static IntPtr id_valueOf;
 
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
@@ -356,13 +356,6 @@ namespace Java.Lang
 			JValue* a = stackalloc JValue [1];
 			a [0] = new JValue (value);
 			SetHandle (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf, a), JniHandleOwnership.TransferLocalRef);
-		}
-
-		public int IntValue ()
-		{
-			if (id_intValue == IntPtr.Zero)
-				id_intValue = JNIEnv.GetMethodID (class_ref, "intValue", "()I");
-			return JNIEnv.CallIntMethod (Handle, id_intValue);
 		}
 	}
 

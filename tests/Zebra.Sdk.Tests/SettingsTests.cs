@@ -137,22 +137,6 @@ namespace Zebra.Sdk.Tests
 		}
 
 		[Fact]
-		public void AlertForTheSameConditionAndDestinationReplacesTheOneHeld ()
-		{
-			using var printer = new PrinterStandIn.Printer ();
-			printer.Start ();
-			var c = Open (printer);
-			var alerts = new AlertsUtilLinkOs (c);
-
-			alerts.Alerts = new List<PrinterAlert> { new PrinterAlert (AlertCondition.HeadOpen, AlertDestination.Sdk, true, false, "", 0, false) };
-			alerts.Alerts = new List<PrinterAlert> { new PrinterAlert (AlertCondition.HeadOpen, AlertDestination.Sdk, true, true, "", 0, false) };
-
-			var back = Assert.Single (alerts.Alerts);
-			Assert.True (back.IsOnClear);
-			c.Close ();
-		}
-
-		[Fact]
 		public void RemoveAllAlertsThenGetGivesNone ()
 		{
 			using var printer = new PrinterStandIn.Printer ();

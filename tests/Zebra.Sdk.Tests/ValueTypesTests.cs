@@ -1,4 +1,5 @@
 // J1: value types and enums, from C# through the binding into the Java stand-in's classes.
+using System;
 using System.Linq;
 using Xunit;
 using Zebra.Sdk.Printer;
@@ -28,7 +29,7 @@ namespace Zebra.Sdk.Tests
 
 			Assert.Equal (PrinterFileType.PrinterGrf, PrinterFileType.GetUnwrappedType ("E:LOGO.GRF"));
 			Assert.Equal (ObjectType.FORMATobj, Extension.Zpl.Type);
-			Assert.Equal (Extension.GetTypeValue ("ZPL"), Extension.GetTypeValue (".zpl"));
+			Assert.Equal (Array.IndexOf (ObjectType.Values (), ObjectType.FORMATobj), Extension.GetTypeValue (".zpl"));
 			Assert.Equal (WeblinkConfigurationState.Values ().Length - 1, WeblinkConfigurationState.GetIndex (WeblinkConfigurationState.VerifyWeblinkConnection));
 
 			Assert.True (new FieldDescriptionData (2, "b").CompareTo (new FieldDescriptionData (10, "a")) < 0);

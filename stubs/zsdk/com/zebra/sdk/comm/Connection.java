@@ -2,31 +2,31 @@
 package com.zebra.sdk.comm;
 
 public interface Connection {
-    void open() throws ConnectionException;
+	void open() throws ConnectionException;
 
-    void close() throws ConnectionException;
+	void close() throws ConnectionException;
 
-    boolean isConnected();
+	boolean isConnected();
 
-    void write(byte[] data) throws ConnectionException;
+	void write(byte[] data) throws ConnectionException;
 
-    void write(byte[] data, int offset, int length) throws ConnectionException;
+	void write(byte[] data, int offset, int length) throws ConnectionException;
 
-    /** What has arrived so far (may be empty). */
-    byte[] read() throws ConnectionException;
+	/** What has arrived so far (may be empty). */
+	byte[] read() throws ConnectionException;
 
-    int bytesAvailable() throws ConnectionException;
+	int bytesAvailable() throws ConnectionException;
 
-    /** Returns when data is there or after the timeout. */
-    void waitForData(int maxTimeoutMs) throws ConnectionException;
+	/** Returns when data is there or after the timeout. */
+	void waitForData(int maxTimeoutMs) throws ConnectionException;
 
-    /** Sends data, waits up to initialResponseTimeoutMs for an answer, then reads until no more comes within
-     *  responseCompletionTimeoutMs or the answer holds the terminator (null: none). */
-    byte[] sendAndWaitForResponse(byte[] data, int initialResponseTimeoutMs, int responseCompletionTimeoutMs, String terminator) throws ConnectionException;
+	/** Sends data, waits up to initialResponseTimeoutMs for an answer, then reads until no more comes within
+	 *  responseCompletionTimeoutMs or the answer holds the terminator (null: none). */
+	byte[] sendAndWaitForResponse(byte[] data, int initialResponseTimeoutMs, int responseCompletionTimeoutMs, String terminator) throws ConnectionException;
 
-    int getMaxTimeoutForRead();
+	int getMaxTimeoutForRead();
 
-    int getTimeToWaitForMoreData();
+	int getTimeToWaitForMoreData();
 
-    String getSimpleConnectionName();
+	String getSimpleConnectionName();
 }

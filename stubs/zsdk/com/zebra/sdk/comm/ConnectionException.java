@@ -2,11 +2,11 @@
 package com.zebra.sdk.comm;
 
 public class ConnectionException extends Exception {
-    public ConnectionException(String message) {
-        super(message);
-    }
+	public ConnectionException(String message) {
+		super(message);
+	}
 
-    public ConnectionException(String message, Throwable cause) {
-        super(message, cause);
-    }
+	public ConnectionException(String message, Throwable cause) {
+		super(message, cause);
+	}
 }

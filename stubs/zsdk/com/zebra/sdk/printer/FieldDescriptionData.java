@@ -2,16 +2,16 @@
 package com.zebra.sdk.printer;
 
 public class FieldDescriptionData implements Comparable<FieldDescriptionData> {
-    public int fieldNumber;
-    public String fieldName;
+	public int fieldNumber;
+	public String fieldName;
 
-    public FieldDescriptionData(int fieldNumber, String fieldName) {
-        this.fieldNumber = fieldNumber;
-        this.fieldName = fieldName;
-    }
+	public FieldDescriptionData(int fieldNumber, String fieldName) {
+		this.fieldNumber = fieldNumber;
+		this.fieldName = fieldName;
+	}
 
-    @Override
-    public int compareTo(FieldDescriptionData other) {
-        return Integer.compare(fieldNumber, other.fieldNumber);
-    }
+	@Override
+	public int compareTo(FieldDescriptionData other) {
+		return Integer.compare(fieldNumber, other.fieldNumber);
+	}
 }

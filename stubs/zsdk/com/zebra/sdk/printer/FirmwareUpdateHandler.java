@@ -3,9 +3,9 @@
 package com.zebra.sdk.printer;
 
 public interface FirmwareUpdateHandler {
-    void progressUpdate(int bytesWritten, int totalBytes);
+	void progressUpdate(int bytesWritten, int totalBytes);
 
-    void firmwareDownloadComplete();
+	void firmwareDownloadComplete();
 
-    void printerOnline(ZebraPrinterLinkOs printer, String firmwareVersion);
+	void printerOnline(ZebraPrinterLinkOs printer, String firmwareVersion);
 }

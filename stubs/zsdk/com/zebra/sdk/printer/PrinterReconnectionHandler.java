@@ -4,5 +4,5 @@
 package com.zebra.sdk.printer;
 
 public interface PrinterReconnectionHandler {
-    void printerOnline(ZebraPrinterLinkOs printer, String firmwareVersion);
+	void printerOnline(ZebraPrinterLinkOs printer, String firmwareVersion);
 }

@@ -8,17 +8,17 @@ import java.io.IOException;
 import java.io.OutputStream;
 
 public interface ProfileUtil {
-    void createProfile(String path) throws ConnectionException, SettingsException, IOException;
+	void createProfile(String path) throws ConnectionException, SettingsException, IOException;
 
-    void createProfile(OutputStream out) throws ConnectionException, SettingsException, IOException;
+	void createProfile(OutputStream out) throws ConnectionException, SettingsException, IOException;
 
-    void createBackup(String path) throws ConnectionException, SettingsException, IOException;
+	void createBackup(String path) throws ConnectionException, SettingsException, IOException;
 
-    void loadProfile(String path) throws ConnectionException, IOException;
+	void loadProfile(String path) throws ConnectionException, IOException;
 
-    void loadProfile(String path, FileDeletionOption option, boolean restartAfterLoad) throws ConnectionException, IOException;
+	void loadProfile(String path, FileDeletionOption option, boolean restartAfterLoad) throws ConnectionException, IOException;
 
-    void loadBackup(String path) throws ConnectionException, IOException;
+	void loadBackup(String path) throws ConnectionException, IOException;
 
-    void loadBackup(String path, boolean restartAfterLoad) throws ConnectionException, IOException;
+	void loadBackup(String path, boolean restartAfterLoad) throws ConnectionException, IOException;
 }

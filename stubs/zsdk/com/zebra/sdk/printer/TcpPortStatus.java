@@ -3,31 +3,31 @@
 package com.zebra.sdk.printer;
 
 public final class TcpPortStatus {
-    private final String printerPort;
-    private final String remoteIpAddress;
-    private final String remotePort;
-    private final String status;
+	private final String printerPort;
+	private final String remoteIpAddress;
+	private final String remotePort;
+	private final String status;
 
-    public TcpPortStatus(String printerPort, String remoteIpAddress, String remotePort, String status) {
-        this.printerPort = printerPort;
-        this.remoteIpAddress = remoteIpAddress;
-        this.remotePort = remotePort;
-        this.status = status;
-    }
+	public TcpPortStatus(String printerPort, String remoteIpAddress, String remotePort, String status) {
+		this.printerPort = printerPort;
+		this.remoteIpAddress = remoteIpAddress;
+		this.remotePort = remotePort;
+		this.status = status;
+	}
 
-    public String getPrinterPort() {
-        return printerPort;
-    }
+	public String getPrinterPort() {
+		return printerPort;
+	}
 
-    public String getRemoteIpAddress() {
-        return remoteIpAddress;
-    }
+	public String getRemoteIpAddress() {
+		return remoteIpAddress;
+	}
 
-    public String getRemotePort() {
-        return remotePort;
-    }
+	public String getRemotePort() {
+		return remotePort;
+	}
 
-    public String getStatus() {
-        return status;
-    }
+	public String getStatus() {
+		return status;
+	}
 }

@@ -4,9 +4,9 @@ package com.zebra.sdk.printer;
 import com.zebra.sdk.comm.Connection;
 
 public interface ZebraPrinter {
-    Connection getConnection();
+	Connection getConnection();
 
-    PrinterLanguage getPrinterControlLanguage();
+	PrinterLanguage getPrinterControlLanguage();
 
-    GraphicsUtil getGraphicsUtil();
+	GraphicsUtil getGraphicsUtil();
 }

@@ -3,7 +3,7 @@
 package com.zebra.sdk.printer;
 
 public class ZebraPrinterLanguageUnknownException extends Exception {
-    public ZebraPrinterLanguageUnknownException(String message) {
-        super(message);
-    }
+	public ZebraPrinterLanguageUnknownException(String message) {
+		super(message);
+	}
 }

@@ -2,5 +2,5 @@
 package com.zebra.sdk.printer;
 
 public interface ZebraPrinterLinkOs extends ZebraPrinter, FormatUtilLinkOs, ToolsUtilLinkOs {
-    LinkOsInformation getLinkOsInformation();
+	LinkOsInformation getLinkOsInformation();
 }

@@ -2,13 +2,13 @@
 package com.zebra.sdk.settings;
 
 public class Setting {
-    private final String value;
+	private final String value;
 
-    public Setting(String value) {
-        this.value = value;
-    }
+	public Setting(String value) {
+		this.value = value;
+	}
 
-    public String getValue() {
-        return value;
-    }
+	public String getValue() {
+		return value;
+	}
 }

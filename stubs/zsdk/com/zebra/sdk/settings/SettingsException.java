@@ -3,7 +3,7 @@
 package com.zebra.sdk.settings;
 
 public class SettingsException extends Exception {
-    public SettingsException(String message) {
-        super(message);
-    }
+	public SettingsException(String message) {
+		super(message);
+	}
 }

@@ -16,49 +16,49 @@ import java.util.List;
 import java.util.Map;
 
 public class SettingsValues {
-    public SettingsValues() {
-    }
+	public SettingsValues() {
+	}
 
-    public Map<String, String> getValues(List<String> names, Connection connection, PrinterLanguage language,
-            LinkOsInformation linkOs) throws ConnectionException, SettingsException {
-        Connection c = ConnectionUtil.selectConnection(connection);
-        Map<String, String> values;
-        if (usesJson(language, linkOs)) {
-            values = JsonChannel.get(names, c);
-        } else {
-            values = new LinkedHashMap<>();
-            for (String name : names)
-                values.put(name, Sgd.get(name, c));
-        }
-        return known(names, values);
-    }
+	public Map<String, String> getValues(List<String> names, Connection connection, PrinterLanguage language,
+			LinkOsInformation linkOs) throws ConnectionException, SettingsException {
+		Connection c = ConnectionUtil.selectConnection(connection);
+		Map<String, String> values;
+		if (usesJson(language, linkOs)) {
+			values = JsonChannel.get(names, c);
+		} else {
+			values = new LinkedHashMap<>();
+			for (String name : names)
+				values.put(name, Sgd.get(name, c));
+		}
+		return known(names, values);
+	}
 
-    public Map<String, String> setValues(Map<String, String> settings, Connection connection,
-            PrinterLanguage language, LinkOsInformation linkOs) throws ConnectionException, SettingsException {
-        Connection c = ConnectionUtil.selectConnection(connection);
-        if (usesJson(language, linkOs))
-            return known(settings.keySet(), JsonChannel.set(settings, c));
-        for (Map.Entry<String, String> e : settings.entrySet())
-            Sgd.set(e.getKey(), e.getValue(), c);
-        Map<String, String> values = new LinkedHashMap<>();
-        for (String name : settings.keySet())
-            values.put(name, Sgd.get(name, c));
-        return known(settings.keySet(), values);
-    }
+	public Map<String, String> setValues(Map<String, String> settings, Connection connection,
+			PrinterLanguage language, LinkOsInformation linkOs) throws ConnectionException, SettingsException {
+		Connection c = ConnectionUtil.selectConnection(connection);
+		if (usesJson(language, linkOs))
+			return known(settings.keySet(), JsonChannel.set(settings, c));
+		for (Map.Entry<String, String> e : settings.entrySet())
+			Sgd.set(e.getKey(), e.getValue(), c);
+		Map<String, String> values = new LinkedHashMap<>();
+		for (String name : settings.keySet())
+			values.put(name, Sgd.get(name, c));
+		return known(settings.keySet(), values);
+	}
 
-    static boolean usesJson(PrinterLanguage language, LinkOsInformation linkOs) {
-        return linkOs != null && language != PrinterLanguage.LINE_PRINT;
-    }
+	static boolean usesJson(PrinterLanguage language, LinkOsInformation linkOs) {
+		return linkOs != null && language != PrinterLanguage.LINE_PRINT;
+	}
 
-    private static Map<String, String> known(Iterable<String> names, Map<String, String> reported)
-            throws SettingsException {
-        Map<String, String> values = new LinkedHashMap<>();
-        for (String name : names) {
-            String v = reported.get(name);
-            if (v == null || v.equals("?"))
-                throw new SettingsException("Setting not known to the printer: " + name);
-            values.put(name, v);
-        }
-        return values;
-    }
+	private static Map<String, String> known(Iterable<String> names, Map<String, String> reported)
+			throws SettingsException {
+		Map<String, String> values = new LinkedHashMap<>();
+		for (String name : names) {
+			String v = reported.get(name);
+			if (v == null || v.equals("?"))
+				throw new SettingsException("Setting not known to the printer: " + name);
+			values.put(name, v);
+		}
+		return values;
+	}
 }

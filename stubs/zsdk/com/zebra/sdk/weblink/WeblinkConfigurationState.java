@@ -2,10 +2,10 @@
 package com.zebra.sdk.weblink;
 
 public enum WeblinkConfigurationState {
-    ConnectToPrinter, GetSettings, ConfigureWeblink, RestartPrinter, ReconnectToPrinter, VerifyWeblinkConnection;
+	ConnectToPrinter, GetSettings, ConfigureWeblink, RestartPrinter, ReconnectToPrinter, VerifyWeblinkConnection;
 
-    /** The position (from 0) of {@code state} among the steps. */
-    public static int getIndex(WeblinkConfigurationState state) {
-        return state.ordinal();
-    }
+	/** The position (from 0) of {@code state} among the steps. */
+	public static int getIndex(WeblinkConfigurationState state) {
+		return state.ordinal();
+	}
 }

@@ -3,14 +3,14 @@
 package com.zebra.sdk.weblink;
 
 public abstract class WeblinkConfigurationStateUpdater {
-    protected String lastProgressMessage;
+	protected String lastProgressMessage;
 
-    public WeblinkConfigurationStateUpdater() {
-    }
+	public WeblinkConfigurationStateUpdater() {
+	}
 
-    public abstract void updateState(WeblinkConfigurationState state);
+	public abstract void updateState(WeblinkConfigurationState state);
 
-    public void progressUpdate(String message) {
-        lastProgressMessage = message;
-    }
+	public void progressUpdate(String message) {
+		lastProgressMessage = message;
+	}
 }

@@ -3,14 +3,14 @@
 package com.zebra.sdk.certificate.internal;
 
 public class CertUtilitiesFactory {
-    public CertUtilitiesFactory() {
-    }
+	public CertUtilitiesFactory() {
+	}
 
-    public static CertUtilitiesI getCertUtilities() {
-        return new CertUtilitiesImpl();
-    }
+	public static CertUtilitiesI getCertUtilities() {
+		return new CertUtilitiesImpl();
+	}
 
-    public static CertificateHelperI getCertificateHelper() {
-        return new CertificateHelperImpl();
-    }
+	public static CertificateHelperI getCertificateHelper() {
+		return new CertificateHelperImpl();
+	}
 }

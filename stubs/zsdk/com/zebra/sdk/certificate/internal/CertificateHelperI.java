@@ -8,8 +8,8 @@ import java.security.cert.Certificate;
 import java.security.cert.X509Certificate;
 
 public interface CertificateHelperI {
-    Provider getCertificateProvider() throws Exception;
-    String getCommonNameHelper(X509Certificate certificate) throws Exception;
-    void pemWriterHelper(PrivateKey key, StringWriter out) throws Exception;
-    void pemWriterHelper(Certificate certificate, StringWriter out) throws Exception;
+	Provider getCertificateProvider() throws Exception;
+	String getCommonNameHelper(X509Certificate certificate) throws Exception;
+	void pemWriterHelper(PrivateKey key, StringWriter out) throws Exception;
+	void pemWriterHelper(Certificate certificate, StringWriter out) throws Exception;
 }

@@ -8,13 +8,13 @@ import com.zebra.sdk.printer.PrinterReconnectionHandler;
 import com.zebra.sdk.printer.ZebraPrinterLanguageUnknownException;
 
 public abstract class ConnectionReestablisherBase {
-    protected final Connection zebraPrinterConnection;
-    protected final long timeout;
+	protected final Connection zebraPrinterConnection;
+	protected final long timeout;
 
-    protected ConnectionReestablisherBase(Connection connection, long timeout) {
-        this.zebraPrinterConnection = connection;
-        this.timeout = timeout;
-    }
+	protected ConnectionReestablisherBase(Connection connection, long timeout) {
+		this.zebraPrinterConnection = connection;
+		this.timeout = timeout;
+	}
 
-    public abstract void reestablishConnection(PrinterReconnectionHandler handler) throws ConnectionException, ZebraPrinterLanguageUnknownException;
+	public abstract void reestablishConnection(PrinterReconnectionHandler handler) throws ConnectionException, ZebraPrinterLanguageUnknownException;
 }

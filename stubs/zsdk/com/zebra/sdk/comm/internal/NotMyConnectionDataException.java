@@ -2,7 +2,7 @@
 package com.zebra.sdk.comm.internal;
 
 public class NotMyConnectionDataException extends Exception {
-    public NotMyConnectionDataException(String message) {
-        super(message);
-    }
+	public NotMyConnectionDataException(String message) {
+		super(message);
+	}
 }

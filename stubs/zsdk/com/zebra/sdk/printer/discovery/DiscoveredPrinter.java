@@ -6,34 +6,34 @@ import java.util.Map;
 import java.util.Objects;
 
 public class DiscoveredPrinter {
-    protected final String address;
-    protected final Map<String, String> discoveryDataMap;
+	protected final String address;
+	protected final Map<String, String> discoveryDataMap;
 
-    public DiscoveredPrinter(String address, Map<String, String> discoveryDataMap) {
-        this.address = address;
-        this.discoveryDataMap = discoveryDataMap;
-    }
+	public DiscoveredPrinter(String address, Map<String, String> discoveryDataMap) {
+		this.address = address;
+		this.discoveryDataMap = discoveryDataMap;
+	}
 
-    public String getAddress() {
-        return address;
-    }
+	public String getAddress() {
+		return address;
+	}
 
-    public Map<String, String> getDiscoveryDataMap() {
-        return discoveryDataMap;
-    }
+	public Map<String, String> getDiscoveryDataMap() {
+		return discoveryDataMap;
+	}
 
-    @Override
-    public boolean equals(Object o) {
-        return o instanceof DiscoveredPrinter && Objects.equals(address, ((DiscoveredPrinter) o).address);
-    }
+	@Override
+	public boolean equals(Object o) {
+		return o instanceof DiscoveredPrinter && Objects.equals(address, ((DiscoveredPrinter) o).address);
+	}
 
-    @Override
-    public int hashCode() {
-        return Objects.hashCode(address);
-    }
+	@Override
+	public int hashCode() {
+		return Objects.hashCode(address);
+	}
 
-    @Override
-    public String toString() {
-        return address;
-    }
+	@Override
+	public String toString() {
+		return address;
+	}
 }

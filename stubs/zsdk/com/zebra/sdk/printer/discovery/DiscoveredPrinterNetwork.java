@@ -5,7 +5,7 @@ package com.zebra.sdk.printer.discovery;
 import java.util.Map;
 
 public class DiscoveredPrinterNetwork extends DiscoveredPrinter {
-    public DiscoveredPrinterNetwork(Map<String, String> discoveryDataMap) {
-        super(discoveryDataMap.get("ADDRESS"), discoveryDataMap);
-    }
+	public DiscoveredPrinterNetwork(Map<String, String> discoveryDataMap) {
+		super(discoveryDataMap.get("ADDRESS"), discoveryDataMap);
+	}
 }

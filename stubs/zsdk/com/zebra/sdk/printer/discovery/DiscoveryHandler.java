@@ -3,9 +3,9 @@
 package com.zebra.sdk.printer.discovery;
 
 public interface DiscoveryHandler {
-    void foundPrinter(DiscoveredPrinter printer);
+	void foundPrinter(DiscoveredPrinter printer);
 
-    void discoveryFinished();
+	void discoveryFinished();
 
-    void discoveryError(String message);
+	void discoveryError(String message);
 }

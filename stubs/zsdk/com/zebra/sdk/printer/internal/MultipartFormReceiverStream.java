@@ -6,23 +6,23 @@ package com.zebra.sdk.printer.internal;
 import com.zebra.sdk.comm.Connection;
 
 public class MultipartFormReceiverStream extends PrinterConnectionInputStreamBase {
-    private final StringBuilder line = new StringBuilder();
+	private final StringBuilder line = new StringBuilder();
 
-    public MultipartFormReceiverStream(Connection c, long timeout) {
-        super(c, timeout);
-    }
+	public MultipartFormReceiverStream(Connection c, long timeout) {
+		super(c, timeout);
+	}
 
-    protected void setTerminatorBasedOnData(int b) {
-        if (terminator != null)
-            return;
-        if (b != '\n') {
-            line.append((char) b);
-            return;
-        }
-        String l = line.toString().trim();
-        line.setLength(0);
-        int i = l.indexOf("--");
-        if (i >= 0)
-            terminator = l.substring(i) + "--";
-    }
+	protected void setTerminatorBasedOnData(int b) {
+		if (terminator != null)
+			return;
+		if (b != '\n') {
+			line.append((char) b);
+			return;
+		}
+		String l = line.toString().trim();
+		line.setLength(0);
+		int i = l.indexOf("--");
+		if (i >= 0)
+			terminator = l.substring(i) + "--";
+	}
 }

@@ -5,12 +5,12 @@ package com.zebra.sdk.printer.internal;
 import com.zebra.sdk.comm.Connection;
 
 public class PrinterConnectionInputStream extends PrinterConnectionInputStreamBase {
-    public PrinterConnectionInputStream(Connection c, long timeout, String terminator) {
-        super(c, timeout);
-        this.terminator = terminator;
-    }
+	public PrinterConnectionInputStream(Connection c, long timeout, String terminator) {
+		super(c, timeout);
+		this.terminator = terminator;
+	}
 
-    protected void setTerminatorBasedOnData(int b) {
-        // the terminator was given
-    }
+	protected void setTerminatorBasedOnData(int b) {
+		// the terminator was given
+	}
 }

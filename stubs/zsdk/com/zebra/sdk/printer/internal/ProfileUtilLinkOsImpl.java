@@ -48,142 +48,142 @@ import java.util.zip.ZipInputStream;
 import java.util.zip.ZipOutputStream;
 
 public class ProfileUtilLinkOsImpl implements ProfileUtil {
-    private static final String SETTINGS = "settings.json", ALERTS = "alerts.json", FILES = "files/";
-    private static final Pattern OWN = Pattern.compile("appl\\..*|device\\.unique_id|.*mac_addr|rtc\\..*|alerts\\.configured");
-    private static final Pattern IDENTITY = Pattern.compile("ip\\..*|device\\.friendly_name");
+	private static final String SETTINGS = "settings.json", ALERTS = "alerts.json", FILES = "files/";
+	private static final Pattern OWN = Pattern.compile("appl\\..*|device\\.unique_id|.*mac_addr|rtc\\..*|alerts\\.configured");
+	private static final Pattern IDENTITY = Pattern.compile("ip\\..*|device\\.friendly_name");
 
-    protected String drivePrefix;
-    protected ZebraPrinterLinkOsImpl linkOsPrinter;
+	protected String drivePrefix;
+	protected ZebraPrinterLinkOsImpl linkOsPrinter;
 
-    public ProfileUtilLinkOsImpl(ZebraPrinterLinkOsImpl printer) {
-        linkOsPrinter = printer;
-        drivePrefix = "E:";
-    }
+	public ProfileUtilLinkOsImpl(ZebraPrinterLinkOsImpl printer) {
+		linkOsPrinter = printer;
+		drivePrefix = "E:";
+	}
 
-    public void createProfile(String path) throws ConnectionException, SettingsException, IOException {
-        try (OutputStream out = new FileOutputStream(path)) {
-            create(out, RestoreType.CLONE);
-        }
-    }
+	public void createProfile(String path) throws ConnectionException, SettingsException, IOException {
+		try (OutputStream out = new FileOutputStream(path)) {
+			create(out, RestoreType.CLONE);
+		}
+	}
 
-    public void createProfile(OutputStream out) throws ConnectionException, SettingsException, IOException {
-        create(out, RestoreType.CLONE);
-        out.flush();
-    }
+	public void createProfile(OutputStream out) throws ConnectionException, SettingsException, IOException {
+		create(out, RestoreType.CLONE);
+		out.flush();
+	}
 
-    public void createBackup(String path) throws ConnectionException, SettingsException, IOException {
-        try (OutputStream out = new FileOutputStream(path)) {
-            create(out, RestoreType.ARCHIVE);
-        }
-    }
+	public void createBackup(String path) throws ConnectionException, SettingsException, IOException {
+		try (OutputStream out = new FileOutputStream(path)) {
+			create(out, RestoreType.ARCHIVE);
+		}
+	}
 
-    public void loadProfile(String path) throws ConnectionException, IOException {
-        loadProfile(path, FileDeletionOption.NONE, true);
-    }
+	public void loadProfile(String path) throws ConnectionException, IOException {
+		loadProfile(path, FileDeletionOption.NONE, true);
+	}
 
-    public void loadProfile(String path, FileDeletionOption option, boolean restartAfterLoad) throws ConnectionException, IOException {
-        load(path, RestoreType.CLONE, option, restartAfterLoad);
-    }
+	public void loadProfile(String path, FileDeletionOption option, boolean restartAfterLoad) throws ConnectionException, IOException {
+		load(path, RestoreType.CLONE, option, restartAfterLoad);
+	}
 
-    public void loadBackup(String path) throws ConnectionException, IOException {
-        loadBackup(path, true);
-    }
+	public void loadBackup(String path) throws ConnectionException, IOException {
+		loadBackup(path, true);
+	}
 
-    public void loadBackup(String path, boolean restartAfterLoad) throws ConnectionException, IOException {
-        load(path, RestoreType.ARCHIVE, FileDeletionOption.NONE, restartAfterLoad);
-    }
+	public void loadBackup(String path, boolean restartAfterLoad) throws ConnectionException, IOException {
+		load(path, RestoreType.ARCHIVE, FileDeletionOption.NONE, restartAfterLoad);
+	}
 
-    private static boolean restored(String setting, RestoreType type) {
-        return !OWN.matcher(setting).matches() && (type == RestoreType.ARCHIVE || !IDENTITY.matcher(setting).matches());
-    }
+	private static boolean restored(String setting, RestoreType type) {
+		return !OWN.matcher(setting).matches() && (type == RestoreType.ARCHIVE || !IDENTITY.matcher(setting).matches());
+	}
 
-    private void create(OutputStream out, RestoreType type) throws ConnectionException, SettingsException, IOException {
-        Connection c = linkOsPrinter.getConnection();
-        ZipOutputStream zip = new ZipOutputStream(out);
-        Map<String, Object> settings = new TreeMap<>();
-        for (Map.Entry<String, Setting> s : new PrinterSettingsList(c).getAllSettings().entrySet())
-            if (s.getValue().getValue() != null && restored(s.getKey(), type))
-                settings.put(s.getKey(), s.getValue().getValue());
-        entry(zip, SETTINGS, Json.write(settings).getBytes(StandardCharsets.UTF_8));
-        List<Object> alerts = new ArrayList<>();
-        for (PrinterAlert a : new AlertsUtilLinkOs(c).getAlerts()) {
-            Map<String, Object> m = new LinkedHashMap<>();
-            m.put("condition", a.getCondition().name());
-            m.put("destination", a.getDestination().name());
-            m.put("setting", a.getCondition() == AlertCondition.SGD_SET ? a.getSgdName() : null);
-            m.put("onSet", a.isOnSet());
-            m.put("onClear", a.isOnClear());
-            m.put("address", a.getDestinationAddress());
-            m.put("port", (long) a.getPort());
-            m.put("quelling", a.getQuelling());
-            alerts.add(m);
-        }
-        entry(zip, ALERTS, Json.write(alerts).getBytes(StandardCharsets.UTF_8));
-        for (String name : new FileUtilZpl(c).retrieveFileNames())
-            if (name.startsWith(drivePrefix))
-                entry(zip, FILES + name, Sgd.doCommand("file.type", name, c).getBytes(StandardCharsets.ISO_8859_1));
-        zip.finish();
-    }
+	private void create(OutputStream out, RestoreType type) throws ConnectionException, SettingsException, IOException {
+		Connection c = linkOsPrinter.getConnection();
+		ZipOutputStream zip = new ZipOutputStream(out);
+		Map<String, Object> settings = new TreeMap<>();
+		for (Map.Entry<String, Setting> s : new PrinterSettingsList(c).getAllSettings().entrySet())
+			if (s.getValue().getValue() != null && restored(s.getKey(), type))
+				settings.put(s.getKey(), s.getValue().getValue());
+		entry(zip, SETTINGS, Json.write(settings).getBytes(StandardCharsets.UTF_8));
+		List<Object> alerts = new ArrayList<>();
+		for (PrinterAlert a : new AlertsUtilLinkOs(c).getAlerts()) {
+			Map<String, Object> m = new LinkedHashMap<>();
+			m.put("condition", a.getCondition().name());
+			m.put("destination", a.getDestination().name());
+			m.put("setting", a.getCondition() == AlertCondition.SGD_SET ? a.getSgdName() : null);
+			m.put("onSet", a.isOnSet());
+			m.put("onClear", a.isOnClear());
+			m.put("address", a.getDestinationAddress());
+			m.put("port", (long) a.getPort());
+			m.put("quelling", a.getQuelling());
+			alerts.add(m);
+		}
+		entry(zip, ALERTS, Json.write(alerts).getBytes(StandardCharsets.UTF_8));
+		for (String name : new FileUtilZpl(c).retrieveFileNames())
+			if (name.startsWith(drivePrefix))
+				entry(zip, FILES + name, Sgd.doCommand("file.type", name, c).getBytes(StandardCharsets.ISO_8859_1));
+		zip.finish();
+	}
 
-    private static void entry(ZipOutputStream zip, String name, byte[] data) throws IOException {
-        zip.putNextEntry(new ZipEntry(name));
-        zip.write(data);
-        zip.closeEntry();
-    }
+	private static void entry(ZipOutputStream zip, String name, byte[] data) throws IOException {
+		zip.putNextEntry(new ZipEntry(name));
+		zip.write(data);
+		zip.closeEntry();
+	}
 
-    private void load(String path, RestoreType type, FileDeletionOption option, boolean restart) throws ConnectionException, IOException {
-        Map<String, String> settings = new LinkedHashMap<>();
-        List<PrinterAlert> alerts = new ArrayList<>();
-        List<PrinterFileDescriptor> files = new ArrayList<>();
-        boolean hasSettings = false;
-        try (ZipInputStream zip = new ZipInputStream(new FileInputStream(path))) {
-            for (ZipEntry e; (e = zip.getNextEntry()) != null; ) {
-                byte[] data = zip.readAllBytes();
-                if (e.getName().startsWith(FILES))
-                    files.add(new PrinterFileDescriptor(e.getName().substring(FILES.length()), data));
-                else if (e.getName().equals(SETTINGS) || e.getName().equals(ALERTS)) {
-                    Object json = parse(data, path);
-                    if (e.getName().equals(ALERTS))
-                        for (Object a : (List<?>) json)
-                            alerts.add(alert((Map<?, ?>) a));
-                    else
-                        for (Map.Entry<?, ?> s : ((Map<?, ?>) json).entrySet())
-                            if (restored((String) s.getKey(), type))
-                                settings.put((String) s.getKey(), (String) s.getValue());
-                    hasSettings |= e.getName().equals(SETTINGS);
-                }
-            }
-        }
-        if (!hasSettings)
-            throw new IOException(path + " is not a profile or backup: it holds no " + SETTINGS);
-        Connection c = linkOsPrinter.getConnection();
-        for (PrinterObjectProperties p : new FileUtilZpl(c).retrieveObjectsProperties()) {
-            String name = FileUtilA.fullName(p);
-            if (option == FileDeletionOption.ALL || option == FileDeletionOption.CLONEABLE && name.startsWith(drivePrefix))
-                Sgd.doCommand("file.delete", name, c);
-        }
-        if (!files.isEmpty())
-            MultipartFileSender.send(c, files);
-        if (!settings.isEmpty())
-            JsonChannel.set(settings, c);
-        AlertsUtilLinkOs alertsUtil = new AlertsUtilLinkOs(c);
-        alertsUtil.removeAllAlerts();
-        alertsUtil.setAlerts(alerts);
-        if (restart)
-            c.write("! U1 do \"device.reset\" \"\"\r\n".getBytes(StandardCharsets.US_ASCII));
-    }
+	private void load(String path, RestoreType type, FileDeletionOption option, boolean restart) throws ConnectionException, IOException {
+		Map<String, String> settings = new LinkedHashMap<>();
+		List<PrinterAlert> alerts = new ArrayList<>();
+		List<PrinterFileDescriptor> files = new ArrayList<>();
+		boolean hasSettings = false;
+		try (ZipInputStream zip = new ZipInputStream(new FileInputStream(path))) {
+			for (ZipEntry e; (e = zip.getNextEntry()) != null; ) {
+				byte[] data = zip.readAllBytes();
+				if (e.getName().startsWith(FILES))
+					files.add(new PrinterFileDescriptor(e.getName().substring(FILES.length()), data));
+				else if (e.getName().equals(SETTINGS) || e.getName().equals(ALERTS)) {
+					Object json = parse(data, path);
+					if (e.getName().equals(ALERTS))
+						for (Object a : (List<?>) json)
+							alerts.add(alert((Map<?, ?>) a));
+					else
+						for (Map.Entry<?, ?> s : ((Map<?, ?>) json).entrySet())
+							if (restored((String) s.getKey(), type))
+								settings.put((String) s.getKey(), (String) s.getValue());
+					hasSettings |= e.getName().equals(SETTINGS);
+				}
+			}
+		}
+		if (!hasSettings)
+			throw new IOException(path + " is not a profile or backup: it holds no " + SETTINGS);
+		Connection c = linkOsPrinter.getConnection();
+		for (PrinterObjectProperties p : new FileUtilZpl(c).retrieveObjectsProperties()) {
+			String name = FileUtilA.fullName(p);
+			if (option == FileDeletionOption.ALL || option == FileDeletionOption.CLONEABLE && name.startsWith(drivePrefix))
+				Sgd.doCommand("file.delete", name, c);
+		}
+		if (!files.isEmpty())
+			MultipartFileSender.send(c, files);
+		if (!settings.isEmpty())
+			JsonChannel.set(settings, c);
+		AlertsUtilLinkOs alertsUtil = new AlertsUtilLinkOs(c);
+		alertsUtil.removeAllAlerts();
+		alertsUtil.setAlerts(alerts);
+		if (restart)
+			c.write("! U1 do \"device.reset\" \"\"\r\n".getBytes(StandardCharsets.US_ASCII));
+	}
 
-    private static Object parse(byte[] data, String path) throws IOException {
-        try {
-            return Json.parse(new String(data, StandardCharsets.UTF_8));
-        } catch (IllegalArgumentException e) {
-            throw new IOException(path + " holds broken JSON: " + e.getMessage());
-        }
-    }
+	private static Object parse(byte[] data, String path) throws IOException {
+		try {
+			return Json.parse(new String(data, StandardCharsets.UTF_8));
+		} catch (IllegalArgumentException e) {
+			throw new IOException(path + " holds broken JSON: " + e.getMessage());
+		}
+	}
 
-    private static PrinterAlert alert(Map<?, ?> m) {
-        return new PrinterAlert(AlertCondition.valueOf((String) m.get("condition")), AlertDestination.valueOf((String) m.get("destination")),
-                (String) m.get("setting"), (Boolean) m.get("onSet"), (Boolean) m.get("onClear"), (String) m.get("address"),
-                ((Number) m.get("port")).intValue(), (Boolean) m.get("quelling"));
-    }
+	private static PrinterAlert alert(Map<?, ?> m) {
+		return new PrinterAlert(AlertCondition.valueOf((String) m.get("condition")), AlertDestination.valueOf((String) m.get("destination")),
+				(String) m.get("setting"), (Boolean) m.get("onSet"), (Boolean) m.get("onClear"), (String) m.get("address"),
+				((Number) m.get("port")).intValue(), (Boolean) m.get("quelling"));
+	}
 }

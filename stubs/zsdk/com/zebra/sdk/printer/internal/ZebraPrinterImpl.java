@@ -8,23 +8,23 @@ import com.zebra.sdk.printer.PrinterLanguage;
 import com.zebra.sdk.printer.ZebraPrinter;
 
 public class ZebraPrinterImpl implements ZebraPrinter {
-    protected final Connection connection;
-    protected final PrinterLanguage language;
+	protected final Connection connection;
+	protected final PrinterLanguage language;
 
-    public ZebraPrinterImpl(Connection c, PrinterLanguage language) {
-        this.connection = c;
-        this.language = language;
-    }
+	public ZebraPrinterImpl(Connection c, PrinterLanguage language) {
+		this.connection = c;
+		this.language = language;
+	}
 
-    public Connection getConnection() {
-        return connection;
-    }
+	public Connection getConnection() {
+		return connection;
+	}
 
-    public PrinterLanguage getPrinterControlLanguage() {
-        return language;
-    }
+	public PrinterLanguage getPrinterControlLanguage() {
+		return language;
+	}
 
-    public GraphicsUtil getGraphicsUtil() {
-        return new GraphicsUtilImpl(connection);
-    }
+	public GraphicsUtil getGraphicsUtil() {
+		return new GraphicsUtilImpl(connection);
+	}
 }

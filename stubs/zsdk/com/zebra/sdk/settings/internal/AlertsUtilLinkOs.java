@@ -19,56 +19,56 @@ import java.util.ArrayList;
 import java.util.List;
 
 public class AlertsUtilLinkOs {
-    private final Connection connection;
+	private final Connection connection;
 
-    public AlertsUtilLinkOs(ZebraPrinterLinkOs printer) {
-        this(printer.getConnection());
-    }
+	public AlertsUtilLinkOs(ZebraPrinterLinkOs printer) {
+		this(printer.getConnection());
+	}
 
-    public AlertsUtilLinkOs(Connection connection) {
-        this.connection = connection;
-    }
+	public AlertsUtilLinkOs(Connection connection) {
+		this.connection = connection;
+	}
 
-    public List<PrinterAlert> getAlerts() throws ConnectionException {
-        String held = Sgd.get("alerts.configured", ConnectionUtil.selectConnection(connection));
-        List<PrinterAlert> alerts = new ArrayList<>();
-        if (held.equals("?"))
-            return alerts;
-        for (String entry : held.split("\\|")) {
-            String[] f = entry.split(",", -1);
-            if (f.length < 7)
-                continue;
-            AlertCondition condition = AlertCondition.createAlertCondition(f[0]);
-            String setting = f.length > 7 && !f[7].isEmpty() ? f[7] : null;
-            alerts.add(new PrinterAlert(condition, AlertDestination.createAlertDestination(f[1]), setting,
-                    f[2].equals("Y"), f[3].equals("Y"), f[4], Integer.parseInt(f[5]), f[6].equals("Y")));
-        }
-        return alerts;
-    }
+	public List<PrinterAlert> getAlerts() throws ConnectionException {
+		String held = Sgd.get("alerts.configured", ConnectionUtil.selectConnection(connection));
+		List<PrinterAlert> alerts = new ArrayList<>();
+		if (held.equals("?"))
+			return alerts;
+		for (String entry : held.split("\\|")) {
+			String[] f = entry.split(",", -1);
+			if (f.length < 7)
+				continue;
+			AlertCondition condition = AlertCondition.createAlertCondition(f[0]);
+			String setting = f.length > 7 && !f[7].isEmpty() ? f[7] : null;
+			alerts.add(new PrinterAlert(condition, AlertDestination.createAlertDestination(f[1]), setting,
+					f[2].equals("Y"), f[3].equals("Y"), f[4], Integer.parseInt(f[5]), f[6].equals("Y")));
+		}
+		return alerts;
+	}
 
-    public void setAlerts(List<PrinterAlert> alerts) throws ConnectionException {
-        setAlerts(alerts, connection);
-    }
+	public void setAlerts(List<PrinterAlert> alerts) throws ConnectionException {
+		setAlerts(alerts, connection);
+	}
 
-    public static void setAlerts(List<PrinterAlert> alerts, Connection connection) throws ConnectionException {
-        Connection c = ConnectionUtil.selectConnection(connection);
-        for (PrinterAlert a : alerts)
-            Sgd.set("alerts.add", toSgd(a), c);
-    }
+	public static void setAlerts(List<PrinterAlert> alerts, Connection connection) throws ConnectionException {
+		Connection c = ConnectionUtil.selectConnection(connection);
+		for (PrinterAlert a : alerts)
+			Sgd.set("alerts.add", toSgd(a), c);
+	}
 
-    public void removeAllAlerts() throws ConnectionException {
-        Sgd.doCommand("alerts.clear", "", ConnectionUtil.selectConnection(connection));
-    }
+	public void removeAllAlerts() throws ConnectionException {
+		Sgd.doCommand("alerts.clear", "", ConnectionUtil.selectConnection(connection));
+	}
 
-    private static String toSgd(PrinterAlert a) {
-        String condition = a.getCondition() == null ? "" : a.getCondition().name().replace('_', ' ');
-        String setting = a.getCondition() == AlertCondition.SGD_SET ? a.getSgdName() : "";
-        String address = a.getDestinationAddress() == null ? "" : a.getDestinationAddress();
-        return String.join(",", condition, a.getDestinationAsSgdString(), yn(a.isOnSet()), yn(a.isOnClear()),
-                address, Integer.toString(a.getPort()), yn(a.getQuelling()), setting);
-    }
+	private static String toSgd(PrinterAlert a) {
+		String condition = a.getCondition() == null ? "" : a.getCondition().name().replace('_', ' ');
+		String setting = a.getCondition() == AlertCondition.SGD_SET ? a.getSgdName() : "";
+		String address = a.getDestinationAddress() == null ? "" : a.getDestinationAddress();
+		return String.join(",", condition, a.getDestinationAsSgdString(), yn(a.isOnSet()), yn(a.isOnClear()),
+				address, Integer.toString(a.getPort()), yn(a.getQuelling()), setting);
+	}
 
-    private static String yn(boolean b) {
-        return b ? "Y" : "N";
-    }
+	private static String yn(boolean b) {
+		return b ? "Y" : "N";
+	}
 }

@@ -6,12 +6,12 @@ import com.zebra.sdk.comm.Connection;
 import com.zebra.sdk.comm.ConnectionException;
 
 public class ConnectionUtil {
-    public ConnectionUtil() {
-    }
+	public ConnectionUtil() {
+	}
 
-    public static Connection selectConnection(Connection connection) throws ConnectionException {
-        if (connection == null || !connection.isConnected())
-            throw new ConnectionException("No open connection to send settings over");
-        return connection;
-    }
+	public static Connection selectConnection(Connection connection) throws ConnectionException {
+		if (connection == null || !connection.isConnected())
+			throw new ConnectionException("No open connection to send settings over");
+		return connection;
+	}
 }

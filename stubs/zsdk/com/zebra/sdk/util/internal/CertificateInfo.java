@@ -3,13 +3,13 @@
 package com.zebra.sdk.util.internal;
 
 public class CertificateInfo {
-    private final String subject;
+	private final String subject;
 
-    public CertificateInfo(String subject) {
-        this.subject = subject;
-    }
+	public CertificateInfo(String subject) {
+		this.subject = subject;
+	}
 
-    public String getSubject() {
-        return subject;
-    }
+	public String getSubject() {
+		return subject;
+	}
 }

@@ -14,31 +14,31 @@ import java.util.Locale;
 import java.util.Map;
 
 public class NetworkUtil {
-    public static void startSinglePrinterDiscovery(String address, DiscoveryHandler handler) {
-        Thread t = new Thread(() -> new PrinterNameSearch(handler, List.of(address)).doBroadcast(handler), "single-printer-discovery");
-        t.setDaemon(true);
-        t.start();
-    }
+	public static void startSinglePrinterDiscovery(String address, DiscoveryHandler handler) {
+		Thread t = new Thread(() -> new PrinterNameSearch(handler, List.of(address)).doBroadcast(handler), "single-printer-discovery");
+		t.setDaemon(true);
+		t.start();
+	}
 
-    public static Map<String, String> getIEEE1284DeviceId(String deviceId) {
-        Map<String, String> pairs = new LinkedHashMap<>();
-        if (deviceId != null)
-            for (String field : deviceId.split(";")) {
-                int colon = field.indexOf(':');
-                if (colon > 0)
-                    pairs.put(field.substring(0, colon).trim(), field.substring(colon + 1).trim());
-            }
-        return pairs;
-    }
+	public static Map<String, String> getIEEE1284DeviceId(String deviceId) {
+		Map<String, String> pairs = new LinkedHashMap<>();
+		if (deviceId != null)
+			for (String field : deviceId.split(";")) {
+				int colon = field.indexOf(':');
+				if (colon > 0)
+					pairs.put(field.substring(0, colon).trim(), field.substring(colon + 1).trim());
+			}
+		return pairs;
+	}
 
-    public static boolean isCardPrinter(String deviceId) {
-        Map<String, String> pairs = getIEEE1284DeviceId(deviceId);
-        String model = pairs.isEmpty() ? deviceId : pairs.getOrDefault("MDL", pairs.get("MODEL"));
-        if (model == null)
-            return false;
-        model = model.trim().toUpperCase(Locale.ROOT);
-        if (model.startsWith("ZEBRA "))
-            model = model.substring(6).trim();
-        return model.startsWith("ZXP") || model.startsWith("ZC");
-    }
+	public static boolean isCardPrinter(String deviceId) {
+		Map<String, String> pairs = getIEEE1284DeviceId(deviceId);
+		String model = pairs.isEmpty() ? deviceId : pairs.getOrDefault("MDL", pairs.get("MODEL"));
+		if (model == null)
+			return false;
+		model = model.trim().toUpperCase(Locale.ROOT);
+		if (model.startsWith("ZEBRA "))
+			model = model.substring(6).trim();
+		return model.startsWith("ZXP") || model.startsWith("ZC");
+	}
 }

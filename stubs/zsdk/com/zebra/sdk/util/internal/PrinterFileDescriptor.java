@@ -3,19 +3,19 @@
 package com.zebra.sdk.util.internal;
 
 public class PrinterFileDescriptor {
-    private final String fileName;
-    private final byte[] fileContents;
+	private final String fileName;
+	private final byte[] fileContents;
 
-    public PrinterFileDescriptor(String fileName, byte[] fileContents) {
-        this.fileName = fileName;
-        this.fileContents = fileContents;
-    }
+	public PrinterFileDescriptor(String fileName, byte[] fileContents) {
+		this.fileName = fileName;
+		this.fileContents = fileContents;
+	}
 
-    public String getFileName() {
-        return fileName;
-    }
+	public String getFileName() {
+		return fileName;
+	}
 
-    public byte[] getFileContents() {
-        return fileContents;
-    }
+	public byte[] getFileContents() {
+		return fileContents;
+	}
 }

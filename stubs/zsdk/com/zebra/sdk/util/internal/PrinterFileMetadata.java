@@ -3,19 +3,19 @@
 package com.zebra.sdk.util.internal;
 
 public class PrinterFileMetadata {
-    private final String fileName;
-    private final String firmwareVersion;
+	private final String fileName;
+	private final String firmwareVersion;
 
-    public PrinterFileMetadata(String fileName, String firmwareVersion) {
-        this.fileName = fileName;
-        this.firmwareVersion = firmwareVersion;
-    }
+	public PrinterFileMetadata(String fileName, String firmwareVersion) {
+		this.fileName = fileName;
+		this.firmwareVersion = firmwareVersion;
+	}
 
-    public String getFileName() {
-        return fileName;
-    }
+	public String getFileName() {
+		return fileName;
+	}
 
-    public String getFirmwareVersion() {
-        return firmwareVersion;
-    }
+	public String getFirmwareVersion() {
+		return firmwareVersion;
+	}
 }

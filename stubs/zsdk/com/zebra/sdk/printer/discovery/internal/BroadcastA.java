@@ -23,86 +23,86 @@ import java.util.Map;
 import java.util.Set;
 
 public abstract class BroadcastA {
-    static final int DISCOVERY_PORT = 4201;
-    static final int DEFAULT_WAIT_MS = 2000;
-    static final int SETTLE_MS = 300;
-    private static final byte[] REQUEST = "ZDRQ".getBytes(StandardCharsets.US_ASCII);
+	static final int DISCOVERY_PORT = 4201;
+	static final int DEFAULT_WAIT_MS = 2000;
+	static final int SETTLE_MS = 300;
+	private static final byte[] REQUEST = "ZDRQ".getBytes(StandardCharsets.US_ASCII);
 
-    protected final DiscoveryHandler discoveryHandler;
-    protected final int waitForResponsesTimeout;
-    private final boolean untilEachAnswered;
+	protected final DiscoveryHandler discoveryHandler;
+	protected final int waitForResponsesTimeout;
+	private final boolean untilEachAnswered;
 
-    BroadcastA(DiscoveryHandler handler, int waitForResponsesTimeout, boolean untilEachAnswered) {
-        this.discoveryHandler = handler;
-        this.waitForResponsesTimeout = waitForResponsesTimeout;
-        this.untilEachAnswered = untilEachAnswered;
-    }
+	BroadcastA(DiscoveryHandler handler, int waitForResponsesTimeout, boolean untilEachAnswered) {
+		this.discoveryHandler = handler;
+		this.waitForResponsesTimeout = waitForResponsesTimeout;
+		this.untilEachAnswered = untilEachAnswered;
+	}
 
-    protected abstract void setSocketOptions(ZebraDiscoSocket socket) throws IOException;
+	protected abstract void setSocketOptions(ZebraDiscoSocket socket) throws IOException;
 
-    /** The addresses the discovery request goes to. */
-    abstract List<InetAddress> getAddresses() throws IOException;
+	/** The addresses the discovery request goes to. */
+	abstract List<InetAddress> getAddresses() throws IOException;
 
-    /** Runs the search, reporting to {@code handler} (or, when it is null, to the handler given at construction). */
-    public void doBroadcast(DiscoveryHandler handler) {
-        DiscoveryHandler h = handler != null ? handler : discoveryHandler;
-        try (Udp socket = new Udp()) {
-            List<InetAddress> addresses = getAddresses();
-            setSocketOptions(socket);
-            for (InetAddress a : addresses)
-                socket.send(new DatagramPacket(REQUEST, REQUEST.length, a, DISCOVERY_PORT));
-            Set<InetAddress> waiting = new HashSet<>(addresses);
-            Set<String> reported = new HashSet<>();
-            byte[] buffer = new byte[1500];
-            long end = System.currentTimeMillis() + waitForResponsesTimeout;
-            for (long left; (left = end - System.currentTimeMillis()) > 0; ) {
-                DatagramPacket answer = new DatagramPacket(buffer, buffer.length);
-                socket.setSoTimeout((int) left);
-                try {
-                    socket.receive(answer);
-                } catch (SocketTimeoutException e) {
-                    break;
-                }
-                if (waiting.remove(answer.getAddress()) && untilEachAnswered && waiting.isEmpty())
-                    end = Math.min(end, System.currentTimeMillis() + SETTLE_MS);
-                DiscoveredPrinterNetwork printer = DiscoveredPrinterNetworkFactory.getDiscoveredPrinterNetwork(Arrays.copyOf(buffer, answer.getLength()));
-                if (printer == null)
-                    continue;
-                Map<String, String> data = printer.getDiscoveryDataMap();
-                if (reported.add(data.get("ADDRESS") + ":" + data.get("PORT_NUMBER")))
-                    h.foundPrinter(printer);
-            }
-            h.discoveryFinished();
-        } catch (IOException | RuntimeException e) {
-            h.discoveryError(e.getMessage() != null ? e.getMessage() : e.toString());
-        }
-    }
+	/** Runs the search, reporting to {@code handler} (or, when it is null, to the handler given at construction). */
+	public void doBroadcast(DiscoveryHandler handler) {
+		DiscoveryHandler h = handler != null ? handler : discoveryHandler;
+		try (Udp socket = new Udp()) {
+			List<InetAddress> addresses = getAddresses();
+			setSocketOptions(socket);
+			for (InetAddress a : addresses)
+				socket.send(new DatagramPacket(REQUEST, REQUEST.length, a, DISCOVERY_PORT));
+			Set<InetAddress> waiting = new HashSet<>(addresses);
+			Set<String> reported = new HashSet<>();
+			byte[] buffer = new byte[1500];
+			long end = System.currentTimeMillis() + waitForResponsesTimeout;
+			for (long left; (left = end - System.currentTimeMillis()) > 0; ) {
+				DatagramPacket answer = new DatagramPacket(buffer, buffer.length);
+				socket.setSoTimeout((int) left);
+				try {
+					socket.receive(answer);
+				} catch (SocketTimeoutException e) {
+					break;
+				}
+				if (waiting.remove(answer.getAddress()) && untilEachAnswered && waiting.isEmpty())
+					end = Math.min(end, System.currentTimeMillis() + SETTLE_MS);
+				DiscoveredPrinterNetwork printer = DiscoveredPrinterNetworkFactory.getDiscoveredPrinterNetwork(Arrays.copyOf(buffer, answer.getLength()));
+				if (printer == null)
+					continue;
+				Map<String, String> data = printer.getDiscoveryDataMap();
+				if (reported.add(data.get("ADDRESS") + ":" + data.get("PORT_NUMBER")))
+					h.foundPrinter(printer);
+			}
+			h.discoveryFinished();
+		} catch (IOException | RuntimeException e) {
+			h.discoveryError(e.getMessage() != null ? e.getMessage() : e.toString());
+		}
+	}
 
-    private static final class Udp implements ZebraDiscoSocket {
-        private final DatagramSocket socket;
+	private static final class Udp implements ZebraDiscoSocket {
+		private final DatagramSocket socket;
 
-        Udp() throws IOException {
-            socket = new DatagramSocket();
-        }
+		Udp() throws IOException {
+			socket = new DatagramSocket();
+		}
 
-        public void setBroadcast(boolean on) throws IOException {
-            socket.setBroadcast(on);
-        }
+		public void setBroadcast(boolean on) throws IOException {
+			socket.setBroadcast(on);
+		}
 
-        public void setSoTimeout(int milliseconds) throws IOException {
-            socket.setSoTimeout(milliseconds);
-        }
+		public void setSoTimeout(int milliseconds) throws IOException {
+			socket.setSoTimeout(milliseconds);
+		}
 
-        public void send(DatagramPacket packet) throws IOException {
-            socket.send(packet);
-        }
+		public void send(DatagramPacket packet) throws IOException {
+			socket.send(packet);
+		}
 
-        public void receive(DatagramPacket packet) throws IOException {
-            socket.receive(packet);
-        }
+		public void receive(DatagramPacket packet) throws IOException {
+			socket.receive(packet);
+		}
 
-        public void close() {
-            socket.close();
-        }
-    }
+		public void close() {
+			socket.close();
+		}
+	}
 }

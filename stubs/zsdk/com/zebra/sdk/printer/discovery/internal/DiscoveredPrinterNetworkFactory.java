@@ -8,20 +8,20 @@ import com.zebra.sdk.printer.discovery.DiscoveredPrinter;
 import com.zebra.sdk.printer.discovery.DiscoveredPrinterNetwork;
 
 public class DiscoveredPrinterNetworkFactory {
-    private DiscoveredPrinterNetworkFactory() {
-    }
+	private DiscoveredPrinterNetworkFactory() {
+	}
 
-    public static DiscoveredPrinterNetwork getDiscoveredPrinterNetwork(byte[] packet) {
-        int version = DiscoveryPacketDecoderLegacy.version(packet);
-        if (version == 0)
-            return null;
-        if (version == 1)
-            return new DiscoveryPacketDecoderLegacy(packet).getDiscoveredPrinterNetwork();
-        return new DiscoveryPacketDecoderAdvanced(packet).getDiscoveredPrinterNetworkAdvanced();
-    }
+	public static DiscoveredPrinterNetwork getDiscoveredPrinterNetwork(byte[] packet) {
+		int version = DiscoveryPacketDecoderLegacy.version(packet);
+		if (version == 0)
+			return null;
+		if (version == 1)
+			return new DiscoveryPacketDecoderLegacy(packet).getDiscoveredPrinterNetwork();
+		return new DiscoveryPacketDecoderAdvanced(packet).getDiscoveredPrinterNetworkAdvanced();
+	}
 
-    public static boolean isLinkOsPrinter(DiscoveredPrinter printer) {
-        String major = printer.getDiscoveryDataMap().get("LINK_OS_MAJOR_VER");
-        return major != null && Integer.parseInt(major) > 0;
-    }
+	public static boolean isLinkOsPrinter(DiscoveredPrinter printer) {
+		String major = printer.getDiscoveryDataMap().get("LINK_OS_MAJOR_VER");
+		return major != null && Integer.parseInt(major) > 0;
+	}
 }

@@ -32,49 +32,49 @@ import java.util.Map;
 import java.util.StringJoiner;
 
 public class DiscoveryPacketDecoderLegacy {
-    protected final ByteBuffer packet;
-    protected final Map<String, String> discoveryData = new LinkedHashMap<>();
+	protected final ByteBuffer packet;
+	protected final Map<String, String> discoveryData = new LinkedHashMap<>();
 
-    public DiscoveryPacketDecoderLegacy(byte[] packet) {
-        if (version(packet) < 1)
-            throw new IllegalArgumentException("Not a discovery packet");
-        this.packet = ByteBuffer.wrap(packet);
-        this.packet.position(5);
-        try {
-            byte[] ip = new byte[4];
-            this.packet.get(ip);
-            discoveryData.put("ADDRESS", InetAddress.getByAddress(ip).getHostAddress());
-            discoveryData.put("PORT_NUMBER", String.valueOf(this.packet.getShort() & 0xffff));
-            StringJoiner mac = new StringJoiner(":");
-            for (int i = 0; i < 6; i++)
-                mac.add(String.format("%02X", this.packet.get() & 0xff));
-            discoveryData.put("HARDWARE_ADDRESS", mac.toString());
-            StringJoiner languages = new StringJoiner(",");
-            for (DiscoveredPrinterLanguage l : DiscoveredPrinterLanguage.getEnumSetFromBitmask(this.packet.getShort() & 0xffff))
-                languages.add(l.name());
-            discoveryData.put("LANGUAGES", languages.toString());
-            discoveryData.put("UNIQUE_ID", string());
-            discoveryData.put("SYSTEM_NAME", string());
-            discoveryData.put("FIRMWARE_VER", string());
-        } catch (BufferUnderflowException | UnknownHostException e) {
-            throw new IllegalArgumentException("Discovery packet too short", e);
-        }
-    }
+	public DiscoveryPacketDecoderLegacy(byte[] packet) {
+		if (version(packet) < 1)
+			throw new IllegalArgumentException("Not a discovery packet");
+		this.packet = ByteBuffer.wrap(packet);
+		this.packet.position(5);
+		try {
+			byte[] ip = new byte[4];
+			this.packet.get(ip);
+			discoveryData.put("ADDRESS", InetAddress.getByAddress(ip).getHostAddress());
+			discoveryData.put("PORT_NUMBER", String.valueOf(this.packet.getShort() & 0xffff));
+			StringJoiner mac = new StringJoiner(":");
+			for (int i = 0; i < 6; i++)
+				mac.add(String.format("%02X", this.packet.get() & 0xff));
+			discoveryData.put("HARDWARE_ADDRESS", mac.toString());
+			StringJoiner languages = new StringJoiner(",");
+			for (DiscoveredPrinterLanguage l : DiscoveredPrinterLanguage.getEnumSetFromBitmask(this.packet.getShort() & 0xffff))
+				languages.add(l.name());
+			discoveryData.put("LANGUAGES", languages.toString());
+			discoveryData.put("UNIQUE_ID", string());
+			discoveryData.put("SYSTEM_NAME", string());
+			discoveryData.put("FIRMWARE_VER", string());
+		} catch (BufferUnderflowException | UnknownHostException e) {
+			throw new IllegalArgumentException("Discovery packet too short", e);
+		}
+	}
 
-    /** The packet's version byte, 0 when it is no discovery packet. */
-    static int version(byte[] packet) {
-        if (packet == null || packet.length < 5 || !new String(packet, 0, 4, StandardCharsets.US_ASCII).equals("ZDSC"))
-            return 0;
-        return packet[4] & 0xff;
-    }
+	/** The packet's version byte, 0 when it is no discovery packet. */
+	static int version(byte[] packet) {
+		if (packet == null || packet.length < 5 || !new String(packet, 0, 4, StandardCharsets.US_ASCII).equals("ZDSC"))
+			return 0;
+		return packet[4] & 0xff;
+	}
 
-    private String string() {
-        byte[] s = new byte[packet.get() & 0xff];
-        packet.get(s);
-        return new String(s, StandardCharsets.UTF_8);
-    }
+	private String string() {
+		byte[] s = new byte[packet.get() & 0xff];
+		packet.get(s);
+		return new String(s, StandardCharsets.UTF_8);
+	}
 
-    public DiscoveredPrinterNetwork getDiscoveredPrinterNetwork() {
-        return new DiscoveredPrinterNetwork(discoveryData);
-    }
+	public DiscoveredPrinterNetwork getDiscoveredPrinterNetwork() {
+		return new DiscoveredPrinterNetwork(discoveryData);
+	}
 }

@@ -9,17 +9,17 @@ import java.net.InetAddress;
 import java.util.List;
 
 public class FindPrinters extends BroadcastA {
-    public static final String BROADCAST_ADDRESS_PROPERTY = "zebra.discovery.broadcast";
+	public static final String BROADCAST_ADDRESS_PROPERTY = "zebra.discovery.broadcast";
 
-    public FindPrinters() {
-        super(null, DEFAULT_WAIT_MS, false);
-    }
+	public FindPrinters() {
+		super(null, DEFAULT_WAIT_MS, false);
+	}
 
-    protected void setSocketOptions(ZebraDiscoSocket socket) throws IOException {
-        socket.setBroadcast(true);
-    }
+	protected void setSocketOptions(ZebraDiscoSocket socket) throws IOException {
+		socket.setBroadcast(true);
+	}
 
-    List<InetAddress> getAddresses() throws IOException {
-        return List.of(InetAddress.getByName(System.getProperty(BROADCAST_ADDRESS_PROPERTY, "127.0.0.1")));
-    }
+	List<InetAddress> getAddresses() throws IOException {
+		return List.of(InetAddress.getByName(System.getProperty(BROADCAST_ADDRESS_PROPERTY, "127.0.0.1")));
+	}
 }

@@ -3,21 +3,21 @@
 package com.zebra.sdk.printer.discovery.internal;
 
 public enum PrinterMediaType {
-    CONTINUOUS(0), GAP(1), BLACK_MARK(2);
+	CONTINUOUS(0), GAP(1), BLACK_MARK(2);
 
-    private final int value;
+	private final int value;
 
-    PrinterMediaType(int value) { this.value = value; }
+	PrinterMediaType(int value) { this.value = value; }
 
-    public int value() {
-        return value;
-    }
+	public int value() {
+		return value;
+	}
 
-    /** The media type whose value is {@code value}; null when there is none. */
-    public static PrinterMediaType intToEnum(int value) {
-        for (PrinterMediaType t : values())
-            if (t.value == value)
-                return t;
-        return null;
-    }
+	/** The media type whose value is {@code value}; null when there is none. */
+	public static PrinterMediaType intToEnum(int value) {
+		for (PrinterMediaType t : values())
+			if (t.value == value)
+				return t;
+		return null;
+	}
 }

@@ -12,32 +12,32 @@ import java.util.ArrayList;
 import java.util.List;
 
 public class PrinterNameSearch extends BroadcastA {
-    private final List<String> names;
+	private final List<String> names;
 
-    public PrinterNameSearch(DiscoveryHandler handler, List<String> names) {
-        this(handler, names, DEFAULT_WAIT_MS);
-    }
+	public PrinterNameSearch(DiscoveryHandler handler, List<String> names) {
+		this(handler, names, DEFAULT_WAIT_MS);
+	}
 
-    public PrinterNameSearch(DiscoveryHandler handler, List<String> names, int waitForResponsesTimeout) {
-        super(handler, waitForResponsesTimeout, true);
-        this.names = new ArrayList<>(names);
-    }
+	public PrinterNameSearch(DiscoveryHandler handler, List<String> names, int waitForResponsesTimeout) {
+		super(handler, waitForResponsesTimeout, true);
+		this.names = new ArrayList<>(names);
+	}
 
-    protected void setSocketOptions(ZebraDiscoSocket socket) throws IOException {
-        socket.setBroadcast(false);
-    }
+	protected void setSocketOptions(ZebraDiscoSocket socket) throws IOException {
+		socket.setBroadcast(false);
+	}
 
-    List<InetAddress> getAddresses() throws IOException {
-        List<InetAddress> addresses = new ArrayList<>();
-        next:
-        for (String name : names) {
-            for (InetAddress a : InetAddress.getAllByName(name))
-                if (a instanceof Inet4Address) {
-                    addresses.add(a);
-                    continue next;
-                }
-            throw new UnknownHostException("No IPv4 address for " + name);
-        }
-        return addresses;
-    }
+	List<InetAddress> getAddresses() throws IOException {
+		List<InetAddress> addresses = new ArrayList<>();
+		next:
+		for (String name : names) {
+			for (InetAddress a : InetAddress.getAllByName(name))
+				if (a instanceof Inet4Address) {
+					addresses.add(a);
+					continue next;
+				}
+			throw new UnknownHostException("No IPv4 address for " + name);
+		}
+		return addresses;
+	}
 }

@@ -6,30 +6,30 @@ import java.util.EnumSet;
 import java.util.Set;
 
 public enum SecondaryPrinterLanguage {
-    SGD(1), SNMP(2), UNKNOWN(0);
+	SGD(1), SNMP(2), UNKNOWN(0);
 
-    private final int bit;
+	private final int bit;
 
-    SecondaryPrinterLanguage(int bit) { this.bit = bit; }
+	SecondaryPrinterLanguage(int bit) { this.bit = bit; }
 
-    public int bitFieldValue() {
-        return bit;
-    }
+	public int bitFieldValue() {
+		return bit;
+	}
 
-    /** Every language whose bit is set in {@code mask}. */
-    public static Set<SecondaryPrinterLanguage> getEnumSetFromBitmask(int mask) {
-        EnumSet<SecondaryPrinterLanguage> set = EnumSet.noneOf(SecondaryPrinterLanguage.class);
-        for (SecondaryPrinterLanguage l : values())
-            if ((mask & l.bit) != 0)
-                set.add(l);
-        return set;
-    }
+	/** Every language whose bit is set in {@code mask}. */
+	public static Set<SecondaryPrinterLanguage> getEnumSetFromBitmask(int mask) {
+		EnumSet<SecondaryPrinterLanguage> set = EnumSet.noneOf(SecondaryPrinterLanguage.class);
+		for (SecondaryPrinterLanguage l : values())
+			if ((mask & l.bit) != 0)
+				set.add(l);
+		return set;
+	}
 
-    /** The language whose bit is {@code value}; UNKNOWN otherwise. */
-    public static SecondaryPrinterLanguage intToEnum(int value) {
-        for (SecondaryPrinterLanguage l : values())
-            if (l.bit == value)
-                return l;
-        return UNKNOWN;
-    }
+	/** The language whose bit is {@code value}; UNKNOWN otherwise. */
+	public static SecondaryPrinterLanguage intToEnum(int value) {
+		for (SecondaryPrinterLanguage l : values())
+			if (l.bit == value)
+				return l;
+		return UNKNOWN;
+	}
 }

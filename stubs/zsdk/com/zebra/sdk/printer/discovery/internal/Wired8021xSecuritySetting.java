@@ -3,21 +3,21 @@
 package com.zebra.sdk.printer.discovery.internal;
 
 public enum Wired8021xSecuritySetting {
-    NONE(0), EAP_TLS(1), EAP_TTLS(2), PEAP(4);
+	NONE(0), EAP_TLS(1), EAP_TTLS(2), PEAP(4);
 
-    private final int bit;
+	private final int bit;
 
-    Wired8021xSecuritySetting(int bit) { this.bit = bit; }
+	Wired8021xSecuritySetting(int bit) { this.bit = bit; }
 
-    public int bitFieldValue() {
-        return bit;
-    }
+	public int bitFieldValue() {
+		return bit;
+	}
 
-    /** The setting whose bit is {@code value}; null when there is none. */
-    public static Wired8021xSecuritySetting intToEnum(int value) {
-        for (Wired8021xSecuritySetting s : values())
-            if (s.bit == value)
-                return s;
-        return null;
-    }
+	/** The setting whose bit is {@code value}; null when there is none. */
+	public static Wired8021xSecuritySetting intToEnum(int value) {
+		for (Wired8021xSecuritySetting s : values())
+			if (s.bit == value)
+				return s;
+		return null;
+	}
 }

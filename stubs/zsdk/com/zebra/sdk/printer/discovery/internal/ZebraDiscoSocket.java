@@ -6,13 +6,13 @@ import java.io.IOException;
 import java.net.DatagramPacket;
 
 public interface ZebraDiscoSocket extends AutoCloseable {
-    void setBroadcast(boolean on) throws IOException;
+	void setBroadcast(boolean on) throws IOException;
 
-    void setSoTimeout(int milliseconds) throws IOException;
+	void setSoTimeout(int milliseconds) throws IOException;
 
-    void send(DatagramPacket packet) throws IOException;
+	void send(DatagramPacket packet) throws IOException;
 
-    void receive(DatagramPacket packet) throws IOException;
+	void receive(DatagramPacket packet) throws IOException;
 
-    void close();
+	void close();
 }

@@ -7,20 +7,20 @@ import java.io.IOException;
 import java.io.InputStream;
 
 public class MPF_UnwrapperStream extends StreamDecoratorBase {
-    private final PrinterFileUnwrapperStream unwrapper;
+	private final PrinterFileUnwrapperStream unwrapper;
 
-    public MPF_UnwrapperStream(InputStream source) {
-        super(source);
-        unwrapper = new PrinterFileUnwrapperStream(source, PrinterWrappingType.MPF);
-    }
+	public MPF_UnwrapperStream(InputStream source) {
+		super(source);
+		unwrapper = new PrinterFileUnwrapperStream(source, PrinterWrappingType.MPF);
+	}
 
-    @Override
-    public PrinterFileMetadata getPrinterFileMetadata() throws IOException {
-        return unwrapper.getPrinterFileMetadata();
-    }
+	@Override
+	public PrinterFileMetadata getPrinterFileMetadata() throws IOException {
+		return unwrapper.getPrinterFileMetadata();
+	}
 
-    @Override
-    public int read() throws IOException {
-        return unwrapper.read();
-    }
+	@Override
+	public int read() throws IOException {
+		return unwrapper.read();
+	}
 }

@@ -10,45 +10,45 @@ import java.io.InputStream;
 import java.util.zip.CRC32;
 
 public class PrinterFileUnwrapperStream extends StreamDecoratorBase {
-    private final PrinterWrappingType wrapping;
-    private final CRC32 crc = new CRC32();
-    private Header header;
-    private long left;
+	private final PrinterWrappingType wrapping;
+	private final CRC32 crc = new CRC32();
+	private Header header;
+	private long left;
 
-    public PrinterFileUnwrapperStream(InputStream source, PrinterWrappingType wrapping) {
-        super(source);
-        this.wrapping = wrapping;
-    }
+	public PrinterFileUnwrapperStream(InputStream source, PrinterWrappingType wrapping) {
+		super(source);
+		this.wrapping = wrapping;
+	}
 
-    @Override
-    public PrinterFileMetadata getPrinterFileMetadata() throws IOException {
-        return header().metadata;
-    }
+	@Override
+	public PrinterFileMetadata getPrinterFileMetadata() throws IOException {
+		return header().metadata;
+	}
 
-    @Override
-    public int read() throws IOException {
-        Header h = header();
-        if (left == 0) {
-            if (crc.getValue() != h.crc32)
-                throw new IOException(String.format("The content's CRC-32 %08X is not the header's %08X", crc.getValue(), h.crc32));
-            return -1;
-        }
-        int b = source.read();
-        if (b < 0)
-            throw new IOException("The wrapped file ends before its " + h.size + " bytes of content");
-        crc.update(b);
-        left--;
-        return b;
-    }
+	@Override
+	public int read() throws IOException {
+		Header h = header();
+		if (left == 0) {
+			if (crc.getValue() != h.crc32)
+				throw new IOException(String.format("The content's CRC-32 %08X is not the header's %08X", crc.getValue(), h.crc32));
+			return -1;
+		}
+		int b = source.read();
+		if (b < 0)
+			throw new IOException("The wrapped file ends before its " + h.size + " bytes of content");
+		crc.update(b);
+		left--;
+		return b;
+	}
 
-    private Header header() throws IOException {
-        if (header == null) {
-            Header h = readHeader(source, null);
-            if (h == null || h.wrapping != wrapping)
-                throw new IOException("Not a " + wrapping + "-wrapped printer file");
-            header = h;
-            left = h.size;
-        }
-        return header;
-    }
+	private Header header() throws IOException {
+		if (header == null) {
+			Header h = readHeader(source, null);
+			if (h == null || h.wrapping != wrapping)
+				throw new IOException("Not a " + wrapping + "-wrapped printer file");
+			header = h;
+			left = h.size;
+		}
+		return header;
+	}
 }

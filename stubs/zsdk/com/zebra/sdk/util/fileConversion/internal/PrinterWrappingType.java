@@ -3,6 +3,6 @@
 package com.zebra.sdk.util.fileConversion.internal;
 
 public enum PrinterWrappingType {
-    CISDF,
-    MPF;
+	CISDF,
+	MPF;
 }
