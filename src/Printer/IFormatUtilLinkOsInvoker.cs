@@ -71,16 +71,17 @@ namespace Zebra.Sdk.Printer {
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<Java.Lang.Integer, global::Zebra.Sdk.Graphics.IZebraImageI>.ToLocalJniHandle (p1);
 			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<Java.Lang.Integer, string>.ToLocalJniHandle (p2);
-			{
+			try {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (native_p2);
 				JNIEnv.CallVoidMethod (Handle, id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
 			}
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
 		static Delegate cb_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_Ljava_lang_String_;
@@ -112,18 +113,19 @@ namespace Zebra.Sdk.Printer {
 			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<Java.Lang.Integer, global::Zebra.Sdk.Graphics.IZebraImageI>.ToLocalJniHandle (p1);
 			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<Java.Lang.Integer, string>.ToLocalJniHandle (p2);
 			IntPtr native_p3 = global::Android.Runtime.JNIEnv.NewString (p3);
-			{
+			try {
 				JValue* __args = stackalloc JValue [4];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (native_p2);
 				__args [3] = new JValue (native_p3);
 				JNIEnv.CallVoidMethod (Handle, id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
 			}
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p2);
-			JNIEnv.DeleteLocalRef (native_p3);
 		}
 
 		static Delegate cb_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_;
@@ -151,9 +153,12 @@ namespace Zebra.Sdk.Printer {
 				id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "printStoredFormatWithVarGraphics", "(Ljava/lang/String;Ljava/util/Map;)V");
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<Java.Lang.Integer, string>.ToLocalJniHandle (p1);
-			JNIEnv.CallVoidMethod (Handle, id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_, new JValue (native_p0), new JValue (native_p1));
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_, new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate cb_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_lang_String_;
@@ -183,16 +188,17 @@ namespace Zebra.Sdk.Printer {
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<Java.Lang.Integer, string>.ToLocalJniHandle (p1);
 			IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
-			{
+			try {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (native_p2);
 				JNIEnv.CallVoidMethod (Handle, id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
 			}
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
 	}

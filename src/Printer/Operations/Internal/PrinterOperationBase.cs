@@ -98,6 +98,8 @@ namespace Zebra.Sdk.Printer.Operations.Internal
                     JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_zebra_sdk_comm_Connection_Lcom_zebra_sdk_printer_PrinterLanguage_, __args);
             } finally {
+                GC.KeepAlive (p0);
+                GC.KeepAlive (p1);
             }
         }
 
