@@ -9,7 +9,7 @@ namespace Zebra.Sdk.Printer {
 
 		IntPtr class_ref;
 
-		public static new IToolsUtilLinkOs GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IToolsUtilLinkOs GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<Zebra.Sdk.Printer.IToolsUtilLinkOs> (handle, transfer);
 		}

@@ -39,19 +39,19 @@ namespace Zebra.Sdk.Comm.Internal {
 				return;
 
 			try {
-				global::Android.Runtime.JValue* __ret = stackalloc global::Android.Runtime.JValue [2];
-				__ret [0] = new global::Android.Runtime.JValue (p0);
-				__ret [1] = new global::Android.Runtime.JValue (p1);
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+				__args [0] = new global::Android.Runtime.JValue (p0);
+				__args [1] = new global::Android.Runtime.JValue (p1);
 				if (GetType () != typeof (TcpConnectionReestablisher)) {
-					SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/zebra/sdk/comm/Connection;J)V", __ret), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/zebra/sdk/comm/Connection;J)V", __ret);
+					SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/zebra/sdk/comm/Connection;J)V", __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/zebra/sdk/comm/Connection;J)V", __args);
 					return;
 				}
 
 				if (id_ctor_Lcom_zebra_sdk_comm_Connection_J == IntPtr.Zero)
 					id_ctor_Lcom_zebra_sdk_comm_Connection_J = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/zebra/sdk/comm/Connection;J)V");
-				SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_zebra_sdk_comm_Connection_J, __ret), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_zebra_sdk_comm_Connection_J, __ret);
+				SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_zebra_sdk_comm_Connection_J, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_zebra_sdk_comm_Connection_J, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}

@@ -6,7 +6,7 @@ using Zebra.Sdk.Printer;
 namespace Zebra.Sdk.Printer.Internal
 {
     [Register("com/zebra/sdk/printer/internal/FirmwareUpdaterLinkOsBase", DoNotGenerateAcw = true)]
-    public class FirmwareUpdaterLinkOsBase : Java.Lang.Object, IFirmwareUpdaterLinkOs, global::Android.Runtime.IJavaObject, System.IDisposable
+    public class FirmwareUpdaterLinkOsBase : Java.Lang.Object, IFirmwareUpdaterLinkOs
     {
         private static nint zebraPrinterConnection_jfieldId;
         internal static nint java_class_handle;
@@ -473,7 +473,6 @@ namespace Zebra.Sdk.Printer.Internal
         }
         [global::Android.Runtime.Register("com/zebra/sdk/printer/internal/FirmwareUpdaterLinkOsBase$SinglePrinterDiscoveryHandler", DoNotGenerateAcw = true)]
         public sealed class SinglePrinterDiscoveryHandler : global::Java.Lang.Object, global::Zebra.Sdk.Printer.Discovery.IDiscoveryHandler
-        , global::Android.Runtime.IJavaObject, System.IDisposable
         {
             static nint isFinished_jfieldId;
             static nint printer_jfieldId;

@@ -40,8 +40,8 @@ namespace Zebra.Sdk.Printer.Discovery.Internal {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				var __rsval = global::Java.Lang.Object.GetObject<Zebra.Sdk.Printer.Discovery.DiscoveredPrinterNetwork> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getDiscoveredPrinterNetwork_arrayB, __args), JniHandleOwnership.TransferLocalRef);
-				return __rsval;
+				var __ret = global::Java.Lang.Object.GetObject<Zebra.Sdk.Printer.Discovery.DiscoveredPrinterNetwork> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getDiscoveredPrinterNetwork_arrayB, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -62,9 +62,8 @@ namespace Zebra.Sdk.Printer.Discovery.Internal {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				bool __rsval;
-				__rsval = JNIEnv.CallStaticBooleanMethod  (class_ref, id_isLinkOsPrinter_Lcom_zebra_sdk_printer_discovery_DiscoveredPrinter_, __args);
-				return __rsval;
+				bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_isLinkOsPrinter_Lcom_zebra_sdk_printer_discovery_DiscoveredPrinter_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}

@@ -35,7 +35,7 @@ namespace Zebra.Sdk.Printer.Discovery.Internal
 
 		static IntPtr id_intToEnum_I;
 		[Register ("intToEnum", "(I)Lcom/zebra/sdk/printer/discovery/internal/SecondaryPrinterLanguage;", "")]
-		public static unsafe new Zebra.Sdk.Printer.Discovery.Internal.SecondaryPrinterLanguage IntToEnum (int p0)
+		public static unsafe Zebra.Sdk.Printer.Discovery.Internal.SecondaryPrinterLanguage IntToEnum (int p0)
 		{
 			if (id_intToEnum_I == IntPtr.Zero)
 				id_intToEnum_I = JNIEnv.GetStaticMethodID (class_ref, "intToEnum", "(I)Lcom/zebra/sdk/printer/discovery/internal/SecondaryPrinterLanguage;");
@@ -49,7 +49,7 @@ namespace Zebra.Sdk.Printer.Discovery.Internal
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/zebra/sdk/printer/discovery/internal/SecondaryPrinterLanguage;", "")]
-		public static unsafe new Zebra.Sdk.Printer.Discovery.Internal.SecondaryPrinterLanguage ValueOf (string p0)
+		public static unsafe Zebra.Sdk.Printer.Discovery.Internal.SecondaryPrinterLanguage ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/zebra/sdk/printer/discovery/internal/SecondaryPrinterLanguage;");
@@ -66,7 +66,7 @@ namespace Zebra.Sdk.Printer.Discovery.Internal
 
 		static IntPtr id_values;
 		[Register ("values", "()[Lcom/zebra/sdk/printer/discovery/internal/SecondaryPrinterLanguage;", "")]
-		public static unsafe new Zebra.Sdk.Printer.Discovery.Internal.SecondaryPrinterLanguage[] Values ()
+		public static unsafe Zebra.Sdk.Printer.Discovery.Internal.SecondaryPrinterLanguage[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
 				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/zebra/sdk/printer/discovery/internal/SecondaryPrinterLanguage;");

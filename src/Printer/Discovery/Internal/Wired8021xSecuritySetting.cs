@@ -20,7 +20,7 @@ namespace Zebra.Sdk.Printer.Discovery.Internal
 
 		static IntPtr id_intToEnum_I;
 		[Register ("intToEnum", "(I)Lcom/zebra/sdk/printer/discovery/internal/Wired8021xSecuritySetting;", "")]
-		public static unsafe new Zebra.Sdk.Printer.Discovery.Internal.Wired8021xSecuritySetting IntToEnum (int p0)
+		public static unsafe Zebra.Sdk.Printer.Discovery.Internal.Wired8021xSecuritySetting IntToEnum (int p0)
 		{
 			if (id_intToEnum_I == IntPtr.Zero)
 				id_intToEnum_I = JNIEnv.GetStaticMethodID (class_ref, "intToEnum", "(I)Lcom/zebra/sdk/printer/discovery/internal/Wired8021xSecuritySetting;");
@@ -34,7 +34,7 @@ namespace Zebra.Sdk.Printer.Discovery.Internal
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/zebra/sdk/printer/discovery/internal/Wired8021xSecuritySetting;", "")]
-		public static unsafe new Zebra.Sdk.Printer.Discovery.Internal.Wired8021xSecuritySetting ValueOf (string p0)
+		public static unsafe Zebra.Sdk.Printer.Discovery.Internal.Wired8021xSecuritySetting ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/zebra/sdk/printer/discovery/internal/Wired8021xSecuritySetting;");
@@ -51,7 +51,7 @@ namespace Zebra.Sdk.Printer.Discovery.Internal
 
 		static IntPtr id_values;
 		[Register ("values", "()[Lcom/zebra/sdk/printer/discovery/internal/Wired8021xSecuritySetting;", "")]
-		public static unsafe new Zebra.Sdk.Printer.Discovery.Internal.Wired8021xSecuritySetting[] Values ()
+		public static unsafe Zebra.Sdk.Printer.Discovery.Internal.Wired8021xSecuritySetting[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
 				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/zebra/sdk/printer/discovery/internal/Wired8021xSecuritySetting;");

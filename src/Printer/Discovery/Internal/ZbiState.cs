@@ -8,7 +8,7 @@ namespace Zebra.Sdk.Printer.Discovery.Internal
 	{
 		static IntPtr id_intToEnum_I;
 		[Register ("intToEnum", "(I)Lcom/zebra/sdk/printer/discovery/internal/ZbiState;", "")]
-		public static unsafe new Zebra.Sdk.Printer.Discovery.Internal.ZbiState IntToEnum (int p0)
+		public static unsafe Zebra.Sdk.Printer.Discovery.Internal.ZbiState IntToEnum (int p0)
 		{
 			if (id_intToEnum_I == IntPtr.Zero)
 				id_intToEnum_I = JNIEnv.GetStaticMethodID (class_ref, "intToEnum", "(I)Lcom/zebra/sdk/printer/discovery/internal/ZbiState;");
@@ -34,7 +34,7 @@ namespace Zebra.Sdk.Printer.Discovery.Internal
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/zebra/sdk/printer/discovery/internal/ZbiState;", "")]
-		public static unsafe new Zebra.Sdk.Printer.Discovery.Internal.ZbiState ValueOf (string p0)
+		public static unsafe Zebra.Sdk.Printer.Discovery.Internal.ZbiState ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/zebra/sdk/printer/discovery/internal/ZbiState;");
@@ -51,7 +51,7 @@ namespace Zebra.Sdk.Printer.Discovery.Internal
 
 		static IntPtr id_values;
 		[Register ("values", "()[Lcom/zebra/sdk/printer/discovery/internal/ZbiState;", "")]
-		public static unsafe new Zebra.Sdk.Printer.Discovery.Internal.ZbiState[] Values ()
+		public static unsafe Zebra.Sdk.Printer.Discovery.Internal.ZbiState[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
 				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/zebra/sdk/printer/discovery/internal/ZbiState;");

@@ -16,7 +16,7 @@ using Android.Runtime;
 				get { return typeof (ICertUtilitiesIInvoker); }
 			}
 
-			public static new ICertUtilitiesI GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+			public static ICertUtilitiesI GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
 			{
 				return Java.Lang.Object.GetObject<ICertUtilitiesI> (handle, transfer);
 			}
